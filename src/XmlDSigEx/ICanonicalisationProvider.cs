@@ -1,0 +1,9 @@
+namespace XmlDSigEx
+{
+    public interface ICanonicalisationProvider
+    {
+        bool CanHandle(string uri);
+
+        ICanonicalisationAlgorithm GetCanonicalisation(string uri);
+    }
+}

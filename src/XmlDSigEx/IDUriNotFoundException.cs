@@ -1,0 +1,9 @@
+using System;
+
+namespace XmlDSigEx
+{
+    public class IDUriNotFoundException : Exception
+    {
+        public IDUriNotFoundException(string message) : base(message) { }
+    }
+}

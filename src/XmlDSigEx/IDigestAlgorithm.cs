@@ -1,0 +1,9 @@
+using System.IO;
+
+namespace XmlDSigEx
+{
+    public interface IDigestAlgorithm
+    {
+        byte[] CreateDigest(Stream input);
+    }
+}

@@ -1,0 +1,11 @@
+using System.Xml;
+
+namespace XmlDSigEx
+{
+    public interface ISignatureProvider
+    {
+        bool CanHandle(XmlElement signatureElement);
+
+        ISignatureAlgorithm GetSignatureAlgorithm(XmlElement signatureElement);
+    }
+}

@@ -1,0 +1,9 @@
+using System.Xml;
+
+namespace XmlDSigEx
+{
+    public interface IUriDereferencer
+    {
+        object DereferenceUri(string uri, XmlDocument context);
+    }
+}

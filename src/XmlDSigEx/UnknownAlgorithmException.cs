@@ -1,0 +1,9 @@
+using System;
+
+namespace XmlDSigEx
+{
+    public class UnknownAlgorithmException : Exception
+    {
+        public UnknownAlgorithmException(string message) : base(message) { }
+    }
+}
