@@ -554,7 +554,7 @@ namespace ZalvaLia.SEND
                 ho.idSpecified = true;
                 // The tax code is normalised by FormatTaxid before sending, unlike the BHXH paths,
                 // which send prams.maSoThue as given.
-                ho.maSoThue = Program.FormatTaxid(prams.maSoThue);
+                ho.maSoThue = Util.FixMst(prams.maSoThue);
                 // The registration date uses MM/dd/yyyy here, while the validity dates below use
                 // yyyy-MM-dd.
                 ho.ngayDangKy = DateTime.Now.ToString("MM/dd/yyyy");
@@ -632,7 +632,7 @@ namespace ZalvaLia.SEND
                 ho.fileType = 1;
                 ho.id = 1;
                 ho.idSpecified = true;
-                ho.maSoThue = Program.FormatTaxid(prams.maSoThue);
+                ho.maSoThue = Util.FixMst(prams.maSoThue);
                 // Unlike the tax-change path, the registration date here is formatted as
                 // yyyy-MM-dd.
                 ho.ngayDangKy = DateTime.Now.ToString("yyyy-MM-dd");

@@ -43,12 +43,12 @@ namespace ZalvaLia.SIGN
         /// BaseFile and ListObjectSigned are not set here and stay null until a caller assigns
         /// them.
         /// </summary>
-        public Result(bool bRes, string Ermsg, ResultType e, string sfName,string loaicks) {
+        public Result(bool bRes, string Ermsg, ResultType e, string sfName = null, string loaichukyso = null) {
             this.bStateResult = bRes;
             this.sError = Ermsg;
             this.rType = e;
             this.sFileName = sfName;
-            this.loaichukyso = loaicks;
+            this.loaichukyso = loaichukyso;
         }
 
         public string loaichukyso

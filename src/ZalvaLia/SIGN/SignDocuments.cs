@@ -257,6 +257,8 @@ namespace ZalvaLia.SIGN
                         //Mo file
                         FileStream st = new FileStream(path, FileMode.Open);
                         st.Close();
+                        try { this._Cert = new X509Certificate2(path, passcode); }
+                        catch (CryptographicException) { this._Cert = null; }
 
                         if (this._Cert == null || this._Cert.SerialNumber == null)
                         {

@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.IO;
 using ZalvaLia.CLASS.SIGNATURE;
+using CertificateInfo = ZalvaLia.SIGN.CertInfo;
 
 namespace ZalvaLia.SIGN
 {

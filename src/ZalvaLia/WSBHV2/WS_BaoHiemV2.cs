@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using ZalvaLia;
 using ZalvaLia.WSBHV2;
-using SolbeVel;
 using System.Web.Services.Protocols;
 
 

@@ -98,7 +98,7 @@ namespace ZalvaLia.CLASS.SERVICE
         {
             global::System.IO.Stream st = Assembly.GetExecutingAssembly().GetManifestResourceStream("ZalvaLia.XML.CQBHXH.xml");
             if (st == null) return null;
-            List<CoQuanBHXH> LstBN = ZalvaLia.Util.AssemblyToClass<CoQuanBHXH>(st);
+            List<CoQuanBHXH> LstBN = Util.AssemblyToClass<CoQuanBHXH>(st);
             return LstBN;
         }
 

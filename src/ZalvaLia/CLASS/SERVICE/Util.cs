@@ -14,8 +14,6 @@ using System.Net.Configuration;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.InteropServices;
 using System.Data.SqlClient;
-using Microsoft.Web.Services3.Security.Tokens;
-using Microsoft.Web.Services3.Security;
 using Microsoft.Web.Services3;
 
 namespace ZalvaLia.CLASS.SERVICE

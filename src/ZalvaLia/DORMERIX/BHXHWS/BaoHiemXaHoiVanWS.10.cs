@@ -7,10 +7,6 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BaoHiemXaHoiVanWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClientProtocol {
         
         /// <remarks/>
@@ -41,9 +37,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnThaydoiTTDKNtbOperationCompleted(object arg) {
-            if ((this.ThaydoiTTDKNtbCompleted != null)) {
+            if ((this.tt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ThaydoiTTDKNtbCompleted(this, new ThaydoiTTDKNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tt(this, new ThaydoiTTDKNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +71,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetFileKetQuaOperationCompleted(object arg) {
-            if ((this.getFileKetQuaCompleted != null)) {
+            if ((this.tu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFileKetQuaCompleted(this, new getFileKetQuaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tu(this, new getFileKetQuaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +105,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDeleteD02aByIDOperationCompleted(object arg) {
-            if ((this.DeleteD02aByIDCompleted != null)) {
+            if ((this.tv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteD02aByIDCompleted(this, new DeleteD02aByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tv(this, new DeleteD02aByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,9 +139,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetOjbSoBHXHOperationCompleted(object arg) {
-            if ((this.getOjbSoBHXHCompleted != null)) {
+            if ((this.tw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getOjbSoBHXHCompleted(this, new getOjbSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tw(this, new getOjbSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,9 +175,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetDanhSachCongTyByMSTVaMDVOperationCompleted(object arg) {
-            if ((this.getDanhSachCongTyByMSTVaMDVCompleted != null)) {
+            if ((this.tx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDanhSachCongTyByMSTVaMDVCompleted(this, new getDanhSachCongTyByMSTVaMDVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tx(this, new getDanhSachCongTyByMSTVaMDVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,9 +213,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnGetListSoBHXHTheoSoHoSoOperationCompleted(object arg) {
-            if ((this.GetListSoBHXHTheoSoHoSoCompleted != null)) {
+            if ((this.ty != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetListSoBHXHTheoSoHoSoCompleted(this, new GetListSoBHXHTheoSoHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ty(this, new GetListSoBHXHTheoSoHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +255,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OntraCuuHistoryTvanOperationCompleted(object arg) {
-            if ((this.traCuuHistoryTvanCompleted != null)) {
+            if ((this.tz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.traCuuHistoryTvanCompleted(this, new traCuuHistoryTvanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tz(this, new traCuuHistoryTvanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +291,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDangKyiBHXHOperationCompleted(object arg) {
-            if ((this.DangKyiBHXHCompleted != null)) {
+            if ((this.ua != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DangKyiBHXHCompleted(this, new DangKyiBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ua(this, new DangKyiBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -331,9 +327,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnUpdateDangKyiBHXHHNoiOperationCompleted(object arg) {
-            if ((this.UpdateDangKyiBHXHHNoiCompleted != null)) {
+            if ((this.ub != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateDangKyiBHXHHNoiCompleted(this, new UpdateDangKyiBHXHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ub(this, new UpdateDangKyiBHXHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +361,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnchkTonTaiHoSoOperationCompleted(object arg) {
-            if ((this.chkTonTaiHoSoCompleted != null)) {
+            if ((this.uc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.chkTonTaiHoSoCompleted(this, new chkTonTaiHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uc(this, new chkTonTaiHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,9 +395,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnUpdateThongBaobh2dvOperationCompleted(object arg) {
-            if ((this.UpdateThongBaobh2dvCompleted != null)) {
+            if ((this.ud != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateThongBaobh2dvCompleted(this, new UpdateThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ud(this, new UpdateThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +429,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetMaQuanByMaCoQuanOperationCompleted(object arg) {
-            if ((this.getMaQuanByMaCoQuanCompleted != null)) {
+            if ((this.ue != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getMaQuanByMaCoQuanCompleted(this, new getMaQuanByMaCoQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ue(this, new getMaQuanByMaCoQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -34,12 +34,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// including any error, so a failed asynchronous call goes unnoticed.
         /// </summary>
         private void OngetInforGiaHanTheOperationCompleted(object arg) {
-            if ((this.getInforGiaHanTheCompleted != null)) {
+            if ((this.uf != null)) {
                 // arg is the InvokeCompletedEventArgs that the framework passes to the callback
                 // registered in InvokeAsync, and only that callback reaches here, so the cast
                 // holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getInforGiaHanTheCompleted(this, new getInforGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uf(this, new getInforGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,9 +91,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// With no WriteReportsCompleted subscriber, the returned int and any error are discarded.
         /// </summary>
         private void OnWriteReportsOperationCompleted(object arg) {
-            if ((this.WriteReportsCompleted != null)) {
+            if ((this.ug != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WriteReportsCompleted(this, new WriteReportsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ug(this, new WriteReportsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Without a subscriber, the upload result and any failure are lost.
         /// </summary>
         private void OnuploadFileHosoEmailOperationCompleted(object arg) {
-            if ((this.uploadFileHosoEmailCompleted != null)) {
+            if ((this.uh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uploadFileHosoEmailCompleted(this, new uploadFileHosoEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uh(this, new uploadFileHosoEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Errors from the notice query reach the caller only through getThongbaoInfoCompleted.
         /// </summary>
         private void OngetThongbaoInfoOperationCompleted(object arg) {
-            if ((this.getThongbaoInfoCompleted != null)) {
+            if ((this.ui != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getThongbaoInfoCompleted(this, new getThongbaoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ui(this, new getThongbaoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// No subscriber means the insert result is dropped.
         /// </summary>
         private void OninsertThongBaobh2dvOperationCompleted(object arg) {
-            if ((this.insertThongBaobh2dvCompleted != null)) {
+            if ((this.uj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.insertThongBaobh2dvCompleted(this, new insertThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uj(this, new insertThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +283,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Without getDanhSachD02aCompleted attached, the list and any error are discarded.
         /// </summary>
         private void OngetDanhSachD02aOperationCompleted(object arg) {
-            if ((this.getDanhSachD02aCompleted != null)) {
+            if ((this.uk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDanhSachD02aCompleted(this, new getDanhSachD02aCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uk(this, new getDanhSachD02aCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +334,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// The fetched file record reaches the caller only through getFileTVanBoSungCompleted.
         /// </summary>
         private void OngetFileTVanBoSungOperationCompleted(object arg) {
-            if ((this.getFileTVanBoSungCompleted != null)) {
+            if ((this.ul != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFileTVanBoSungCompleted(this, new getFileTVanBoSungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ul(this, new getFileTVanBoSungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Without a subscriber, the save result and any failure are lost.
         /// </summary>
         private void OnSaveGiaHanTheOperationCompleted(object arg) {
-            if ((this.SaveGiaHanTheCompleted != null)) {
+            if ((this.um != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveGiaHanTheCompleted(this, new SaveGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.um(this, new SaveGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// The single thongbao result is delivered only via NhanKqthongbaoCompleted.
         /// </summary>
         private void OnNhanKqthongbaoOperationCompleted(object arg) {
-            if ((this.NhanKqthongbaoCompleted != null)) {
+            if ((this.un != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NhanKqthongbaoCompleted(this, new NhanKqthongbaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.un(this, new NhanKqthongbaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +474,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Without DeleteThongBaoC12C71Completed attached, the delete outcome is discarded.
         /// </summary>
         private void OnDeleteThongBaoC12C71OperationCompleted(object arg) {
-            if ((this.DeleteThongBaoC12C71Completed != null)) {
+            if ((this.uo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteThongBaoC12C71Completed(this, new DeleteThongBaoC12C71CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uo(this, new DeleteThongBaoC12C71CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// The int result reaches the caller only through getKKQMByMaCoQuanCompleted.
         /// </summary>
         private void OngetKKQMByMaCoQuanOperationCompleted(object arg) {
-            if ((this.getKKQMByMaCoQuanCompleted != null)) {
+            if ((this.up != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getKKQMByMaCoQuanCompleted(this, new getKKQMByMaCoQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.up(this, new getKKQMByMaCoQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -55,15 +55,15 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// When us is null the outcome, including any Error, is dropped without notice. Nothing is
+        /// When getCompanyInfoByMSTCompleted is null the outcome, including any Error, is dropped without notice. Nothing is
         /// raised or logged here.
         /// </summary>
         private void OngetCompanyInfoByMSTOperationCompleted(object arg) {
-            if ((this.us != null)) {
+            if ((this.getCompanyInfoByMSTCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for calls started by the Async methods above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.us(this, new getCompanyInfoByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompanyInfoByMSTCompleted(this, new getCompanyInfoByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,10 +100,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetFileCongVanOperationCompleted(object arg) {
-            // Same contract as the other handlers: with ut null the result is discarded.
-            if ((this.ut != null)) {
+            // Same contract as the other handlers: with getFileCongVanCompleted null the result is discarded.
+            if ((this.getFileCongVanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ut(this, new getFileCongVanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileCongVanCompleted(this, new getFileCongVanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,10 +134,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnTWSInsertCompanyInfosOperationCompleted(object arg) {
-            // With uu null the returned count or code is lost, even when Error is set.
-            if ((this.uu != null)) {
+            // With TWSInsertCompanyInfosCompleted null the returned count or code is lost, even when Error is set.
+            if ((this.TWSInsertCompanyInfosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uu(this, new TWSInsertCompanyInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWSInsertCompanyInfosCompleted(this, new TWSInsertCompanyInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,10 +170,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetCompanyInfoOperationCompleted(object arg) {
-            // With uv null the looked-up record is discarded.
-            if ((this.uv != null)) {
+            // With getCompanyInfoCompleted null the looked-up record is discarded.
+            if ((this.getCompanyInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uv(this, new getCompanyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompanyInfoCompleted(this, new getCompanyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,11 +206,11 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnnopHSoBoSungOperationCompleted(object arg) {
-            // With uw null the submission result is dropped, so a failed supplementary filing goes
+            // With nopHSoBoSungCompleted null the submission result is dropped, so a failed supplementary filing goes
             // unreported.
-            if ((this.uw != null)) {
+            if ((this.nopHSoBoSungCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uw(this, new nopHSoBoSungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nopHSoBoSungCompleted(this, new nopHSoBoSungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,10 +253,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetDanhSachThongbaoC1271OperationCompleted(object arg) {
-            // With ux null the notice list is discarded.
-            if ((this.ux != null)) {
+            // With getDanhSachThongbaoC1271Completed null the notice list is discarded.
+            if ((this.getDanhSachThongbaoC1271Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ux(this, new getDanhSachThongbaoC1271CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachThongbaoC1271Completed(this, new getDanhSachThongbaoC1271CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,10 +296,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetDanhSachThongBaobh2dvOperationCompleted(object arg) {
-            // With uy null the notice list is discarded.
-            if ((this.uy != null)) {
+            // With getDanhSachThongBaobh2dvCompleted null the notice list is discarded.
+            if ((this.getDanhSachThongBaobh2dvCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uy(this, new getDanhSachThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachThongBaobh2dvCompleted(this, new getDanhSachThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,10 +332,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnUpdateDangKyiBHXH_NEWOperationCompleted(object arg) {
-            // With uz null the registration result is lost, including any fault.
-            if ((this.uz != null)) {
+            // With UpdateDangKyiBHXH_NEWCompleted null the registration result is lost, including any fault.
+            if ((this.UpdateDangKyiBHXH_NEWCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uz(this, new UpdateDangKyiBHXH_NEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDangKyiBHXH_NEWCompleted(this, new UpdateDangKyiBHXH_NEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,10 +365,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetStatusRecordNetByIdOperationCompleted(object arg) {
-            // With va null the status reply is discarded.
-            if ((this.va != null)) {
+            // With getStatusRecordNetByIdCompleted null the status reply is discarded.
+            if ((this.getStatusRecordNetByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.va(this, new getStatusRecordNetByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStatusRecordNetByIdCompleted(this, new getStatusRecordNetByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,10 +397,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OntraKQuaXacNhanOperationCompleted(object arg) {
-            // With vb null the downloaded bytes are discarded.
-            if ((this.vb != null)) {
+            // With traKQuaXacNhanCompleted null the downloaded bytes are discarded.
+            if ((this.traKQuaXacNhanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vb(this, new traKQuaXacNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.traKQuaXacNhanCompleted(this, new traKQuaXacNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,10 +432,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetInfoHoSoCNOperationCompleted(object arg) {
-            // With vc null the returned records are discarded.
-            if ((this.vc != null)) {
+            // With getInfoHoSoCNCompleted null the returned records are discarded.
+            if ((this.getInfoHoSoCNCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vc(this, new getInfoHoSoCNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInfoHoSoCNCompleted(this, new getInfoHoSoCNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,10 +474,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetFileChiTietDongBHXHOperationCompleted(object arg) {
-            // With vd null the downloaded file is discarded without notice.
-            if ((this.vd != null)) {
+            // With getFileChiTietDongBHXHCompleted null the downloaded file is discarded without notice.
+            if ((this.getFileChiTietDongBHXHCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vd(this, new getFileChiTietDongBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileChiTietDongBHXHCompleted(this, new getFileChiTietDongBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

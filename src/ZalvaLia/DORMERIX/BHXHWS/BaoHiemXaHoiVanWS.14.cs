@@ -32,16 +32,16 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		/// began. A call started on a Windows Forms UI thread therefore completes on that thread.
 		/// </summary>
 		private void OnSaveComapnyInfOperationCompleted(object arg) {
-			// When vq is null nothing is raised for this completion, and the result or error of
+			// When SaveComapnyInfCompleted is null nothing is raised for this completion, and the result or error of
 			// the call is dropped.
-			if ((this.vq != null)) {
+			if ((this.SaveComapnyInfCompleted != null)) {
 				// The cast holds because InvokeAsync always passes an InvokeCompletedEventArgs to
 				// its completion callback.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Nothing is thrown here. A SOAP fault or a transport error travels in
 				// invokeArgs.Error, and Cancelled reports a CancelAsync, so handlers must check
 				// both before reading the result.
-				this.vq(this, new SaveComapnyInfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.SaveComapnyInfCompleted(this, new SaveComapnyInfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -88,13 +88,13 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		/// <summary>
-		/// Raised on the thread captured at call time. If vr is null the outcome of the call is
+		/// Raised on the thread captured at call time. If getSohosoCompleted is null the outcome of the call is
 		/// discarded.
 		/// </summary>
 		private void OngetSohosoOperationCompleted(object arg) {
-			if ((this.vr != null)) {
+			if ((this.getSohosoCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.vr(this, new getSohosoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getSohosoCompleted(this, new getSohosoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -132,13 +132,13 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		/// <summary>
-		/// If vs is null a failed login is reported nowhere, because the error sits only in the
+		/// If DangnhapNtbCompleted is null a failed login is reported nowhere, because the error sits only in the
 		/// event args that are never built.
 		/// </summary>
 		private void OnDangnhapNtbOperationCompleted(object arg) {
-			if ((this.vs != null)) {
+			if ((this.DangnhapNtbCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.vs(this, new DangnhapNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DangnhapNtbCompleted(this, new DangnhapNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -169,9 +169,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		private void OnDKNhanthongbaoOperationCompleted(object arg) {
-			if ((this.vt != null)) {
+			if ((this.DKNhanthongbaoCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.vt(this, new DKNhanthongbaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DKNhanthongbaoCompleted(this, new DKNhanthongbaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -200,13 +200,13 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		/// <summary>
-		/// When vu is null the int result of the upload, and any error it carried, is never seen by
+		/// When UploadChitietdongbhxhCompleted is null the int result of the upload, and any error it carried, is never seen by
 		/// the caller.
 		/// </summary>
 		private void OnUploadChitietdongbhxhOperationCompleted(object arg) {
-			if ((this.vu != null)) {
+			if ((this.UploadChitietdongbhxhCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.vu(this, new UploadChitietdongbhxhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UploadChitietdongbhxhCompleted(this, new UploadChitietdongbhxhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -241,9 +241,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		private void OnLaylaiMKNtbOperationCompleted(object arg) {
-			if ((this.vv != null)) {
+			if ((this.LaylaiMKNtbCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.vv(this, new LaylaiMKNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.LaylaiMKNtbCompleted(this, new LaylaiMKNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -274,9 +274,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		private void OnchkSignBHXHOperationCompleted(object arg) {
-			if ((this.vw != null)) {
+			if ((this.chkSignBHXHCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.vw(this, new chkSignBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.chkSignBHXHCompleted(this, new chkSignBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -317,9 +317,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		private void OnDeleteGiaHanTheOperationCompleted(object arg) {
-			if ((this.vx != null)) {
+			if ((this.DeleteGiaHanTheCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.vx(this, new DeleteGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DeleteGiaHanTheCompleted(this, new DeleteGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -350,9 +350,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		private void OngetSoBHXHOperationCompleted(object arg) {
-			if ((this.vy != null)) {
+			if ((this.getSoBHXHCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.vy(this, new getSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getSoBHXHCompleted(this, new getSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -387,9 +387,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		private void OngetDanhSachGiaHan202OperationCompleted(object arg) {
-			if ((this.vz != null)) {
+			if ((this.getDanhSachGiaHan202Completed != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.vz(this, new getDanhSachGiaHan202CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getDanhSachGiaHan202Completed(this, new getDanhSachGiaHan202CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -432,9 +432,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		private void OngetDanhSachGiaHanTheOperationCompleted(object arg) {
-			if ((this.wa != null)) {
+			if ((this.getDanhSachGiaHanTheCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.wa(this, new getDanhSachGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getDanhSachGiaHanTheCompleted(this, new getDanhSachGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
         
@@ -473,9 +473,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS
 		}
         
 		private void OncheckHSDungOperationCompleted(object arg) {
-			if ((this.wb != null)) {
+			if ((this.checkHSDungCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.wb(this, new checkHSDungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.checkHSDungCompleted(this, new checkHSDungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 

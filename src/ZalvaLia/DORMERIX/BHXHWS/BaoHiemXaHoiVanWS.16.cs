@@ -12,14 +12,14 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// null, the outcome is dropped, and any error the call hit is never seen.
         /// </summary>
         private void OnDangKyNgungiBHXHOperationCompleted(object arg) {
-            if ((this.wn != null)) {
+            if ((this.DangKyNgungiBHXHCompleted != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds for any arg that comes from the async path.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState go through unchanged. When Error is set,
                 // reading the typed result from the wrapper args is expected to throw rather than
                 // return a value.
-                this.wn(this, new DangKyNgungiBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DangKyNgungiBHXHCompleted(this, new DangKyNgungiBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,11 +72,11 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// so a failed call with no listener goes unnoticed.
         /// </summary>
         private void OnDKNhanthongbao01OperationCompleted(object arg) {
-            if ((this.wo != null)) {
+            if ((this.DKNhanthongbao01Completed != null)) {
                 // The same cast as every other completion here. The arg always comes from
                 // InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wo(this, new DKNhanthongbao01CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DKNhanthongbao01Completed(this, new DKNhanthongbao01CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// wrapper args.
         /// </summary>
         private void OntraFileThongBaoOperationCompleted(object arg) {
-            if ((this.wp != null)) {
+            if ((this.traFileThongBaoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wp(this, new traFileThongBaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.traFileThongBaoCompleted(this, new traFileThongBaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -326,13 +326,13 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// error.
         /// </summary>
         private void OnGetListReportOperationCompleted(object arg) {
-            if ((this.sh != null)) {
+            if ((this.GetListReportCompleted != null)) {
                 // arg is the InvokeCompletedEventArgs the base class posts to this callback, so
                 // the cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded unchanged, so the handler runs for failed and
                 // cancelled calls too. Subscribers must check both before reading results.
-                this.sh(this, new GetListReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetListReportCompleted(this, new GetListReportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,11 +379,11 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         private void OngetAllSobhxhByMadvListOperationCompleted(object arg) {
             // The handler is checked before the cast, so nothing is built when no one is
             // listening.
-            if ((this.si != null)) {
+            if ((this.getAllSobhxhByMadvListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled pass through unchanged. Handlers must test them before using
                 // the returned list.
-                this.si(this, new getAllSobhxhByMadvListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllSobhxhByMadvListCompleted(this, new getAllSobhxhByMadvListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -59,16 +59,16 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// Runs once per async call. When sj is null, nothing is raised and the reply is dropped,
+        /// Runs once per async call. When DeleteThongBaoC1271Completed is null, nothing is raised and the reply is dropped,
         /// including any Error. An exception from the service therefore surfaces only through the
         /// event args, never as a throw here.
         /// </summary>
         private void OnDeleteThongBaoC1271OperationCompleted(object arg) {
-            if ((this.sj != null)) {
+            if ((this.DeleteThongBaoC1271Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged; nothing is read
                 // from Results here, so a faulted call does not throw at this point.
-                this.sj(this, new DeleteThongBaoC1271CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteThongBaoC1271Completed(this, new DeleteThongBaoC1271CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -113,12 +113,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// If sk is null the outcome, including errors, is dropped.
+        /// If checkAllowbhxhCompleted is null the outcome, including errors, is dropped.
         /// </summary>
         private void OncheckAllowbhxhOperationCompleted(object arg) {
-            if ((this.sk != null)) {
+            if ((this.checkAllowbhxhCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sk(this, new checkAllowbhxhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkAllowbhxhCompleted(this, new checkAllowbhxhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -157,12 +157,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// If sl is null the outcome is dropped.
+        /// If updateStatusCompleted is null the outcome is dropped.
         /// </summary>
         private void OnupdateStatusOperationCompleted(object arg) {
-            if ((this.sl != null)) {
+            if ((this.updateStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sl(this, new updateStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateStatusCompleted(this, new updateStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -202,12 +202,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// If sm is null the outcome is dropped.
+        /// If KiemTraDKiBHXHCompleted is null the outcome is dropped.
         /// </summary>
         private void OnKiemTraDKiBHXHOperationCompleted(object arg) {
-            if ((this.sm != null)) {
+            if ((this.KiemTraDKiBHXHCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sm(this, new KiemTraDKiBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.KiemTraDKiBHXHCompleted(this, new KiemTraDKiBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -254,12 +254,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// If sn is null the outcome is dropped, including any list that arrived.
+        /// If getDanhSachThongbaoCompleted is null the outcome is dropped, including any list that arrived.
         /// </summary>
         private void OngetDanhSachThongbaoOperationCompleted(object arg) {
-            if ((this.sn != null)) {
+            if ((this.getDanhSachThongbaoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sn(this, new getDanhSachThongbaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachThongbaoCompleted(this, new getDanhSachThongbaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -298,12 +298,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// If so is null the outcome is dropped.
+        /// If UpdateTinhTrangThongBaoCompleted is null the outcome is dropped.
         /// </summary>
         private void OnUpdateTinhTrangThongBaoOperationCompleted(object arg) {
-            if ((this.so != null)) {
+            if ((this.UpdateTinhTrangThongBaoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.so(this, new UpdateTinhTrangThongBaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateTinhTrangThongBaoCompleted(this, new UpdateTinhTrangThongBaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -6,10 +6,6 @@ using Microsoft.Web.Services3;
 
 namespace ZalvaLia.DORMERIX.BHXHWS {
 /// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Web.Services.WebServiceBindingAttribute(Name="BaoHiemXaHoiVanWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
 public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClientProtocol {
     
     /// <remarks/>
@@ -44,9 +40,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OnKTDangkyNtbOperationCompleted(object arg) {
-        if ((this.KTDangkyNtbCompleted != null)) {
+        if ((this.su != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.KTDangkyNtbCompleted(this, new KTDangkyNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.su(this, new KTDangkyNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -82,9 +78,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OngetSohosoByMDVOperationCompleted(object arg) {
-        if ((this.getSohosoByMDVCompleted != null)) {
+        if ((this.sv != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getSohosoByMDVCompleted(this, new getSohosoByMDVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.sv(this, new getSohosoByMDVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -116,9 +112,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OncheckSignBHXHOperationCompleted(object arg) {
-        if ((this.checkSignBHXHCompleted != null)) {
+        if ((this.sw != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.checkSignBHXHCompleted(this, new checkSignBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.sw(this, new checkSignBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -156,9 +152,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OngetFileD02aOperationCompleted(object arg) {
-        if ((this.getFileD02aCompleted != null)) {
+        if ((this.sx != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getFileD02aCompleted(this, new getFileD02aCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.sx(this, new getFileD02aCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -194,9 +190,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OnnopHSoBHTempOperationCompleted(object arg) {
-        if ((this.nopHSoBHTempCompleted != null)) {
+        if ((this.sy != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.nopHSoBHTempCompleted(this, new nopHSoBHTempCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.sy(this, new nopHSoBHTempCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -234,9 +230,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OnThaydoiMKNtbOperationCompleted(object arg) {
-        if ((this.ThaydoiMKNtbCompleted != null)) {
+        if ((this.sz != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ThaydoiMKNtbCompleted(this, new ThaydoiMKNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.sz(this, new ThaydoiMKNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -270,9 +266,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OndangKyHoSoBHXHOperationCompleted(object arg) {
-        if ((this.dangKyHoSoBHXHCompleted != null)) {
+        if ((this.ta != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.dangKyHoSoBHXHCompleted(this, new dangKyHoSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ta(this, new dangKyHoSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -310,9 +306,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OnKiemTraHSNopTrongNgayOperationCompleted(object arg) {
-        if ((this.KiemTraHSNopTrongNgayCompleted != null)) {
+        if ((this.tb != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.KiemTraHSNopTrongNgayCompleted(this, new KiemTraHSNopTrongNgayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.tb(this, new KiemTraHSNopTrongNgayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -344,9 +340,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OnupdateAccountOperationCompleted(object arg) {
-        if ((this.updateAccountCompleted != null)) {
+        if ((this.tc != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.updateAccountCompleted(this, new updateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.tc(this, new updateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -378,9 +374,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OngetReportIvanRecordNetOperationCompleted(object arg) {
-        if ((this.getReportIvanRecordNetCompleted != null)) {
+        if ((this.td != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getReportIvanRecordNetCompleted(this, new getReportIvanRecordNetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.td(this, new getReportIvanRecordNetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -412,9 +408,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OngetAllSobhxhByCmndOperationCompleted(object arg) {
-        if ((this.getAllSobhxhByCmndCompleted != null)) {
+        if ((this.te != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getAllSobhxhByCmndCompleted(this, new getAllSobhxhByCmndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.te(this, new getAllSobhxhByCmndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -448,9 +444,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OngetDSFileChiTietDongBHXHOperationCompleted(object arg) {
-        if ((this.getDSFileChiTietDongBHXHCompleted != null)) {
+        if ((this.tf != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getDSFileChiTietDongBHXHCompleted(this, new getDSFileChiTietDongBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.tf(this, new getDSFileChiTietDongBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -43,14 +43,14 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// are dropped without notice.
         /// </summary>
         private void OnDangKyLanDauiBHXHHNoiOperationCompleted(object arg) {
-            if ((this.DangKyLanDauiBHXHHNoiCompleted != null)) {
+            if ((this.tg != null)) {
                 // This cast holds because InvokeAsync always completes with an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UserState is the object the caller passed in. It lets one handler tell apart
                 // several calls that are in flight at the same time. When the request failed,
                 // Error is set and the results are not usable.
-                this.DangKyLanDauiBHXHHNoiCompleted(this, new DangKyLanDauiBHXHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tg(this, new DangKyLanDauiBHXHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -94,9 +94,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// If no handler is subscribed, the int result and any error from the update are discarded.
         /// </summary>
         private void OnUpdateThongTinCongTyOperationCompleted(object arg) {
-            if ((this.UpdateThongTinCongTyCompleted != null)) {
+            if ((this.th != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateThongTinCongTyCompleted(this, new UpdateThongTinCongTyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.th(this, new UpdateThongTinCongTyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDeleteThongBaobh2dvOperationCompleted(object arg) {
-            if ((this.DeleteThongBaobh2dvCompleted != null)) {
+            if ((this.ti != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteThongBaobh2dvCompleted(this, new DeleteThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ti(this, new DeleteThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// with any error.
         /// </summary>
         private void OnSendEmailOperationCompleted(object arg) {
-            if ((this.SendEmailCompleted != null)) {
+            if ((this.tj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendEmailCompleted(this, new SendEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tj(this, new SendEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetAllSobhxhByChuoiCmndOperationCompleted(object arg) {
-            if ((this.getAllSobhxhByChuoiCmndCompleted != null)) {
+            if ((this.tk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAllSobhxhByChuoiCmndCompleted(this, new getAllSobhxhByChuoiCmndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tk(this, new getAllSobhxhByChuoiCmndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnReportsSendedOperationCompleted(object arg) {
-            if ((this.ReportsSendedCompleted != null)) {
+            if ((this.tl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReportsSendedCompleted(this, new ReportsSendedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tl(this, new ReportsSendedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDeleteGiaHanThe202_OperationCompleted(object arg) {
-            if ((this.DeleteGiaHanThe202_Completed != null)) {
+            if ((this.tm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteGiaHanThe202_Completed(this, new DeleteGiaHanThe202_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tm(this, new DeleteGiaHanThe202_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,9 +357,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// If no handler is subscribed, the insert result is discarded along with any error.
         /// </summary>
         private void OninsertThongtinhosoOperationCompleted(object arg) {
-            if ((this.insertThongtinhosoCompleted != null)) {
+            if ((this.tn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.insertThongtinhosoCompleted(this, new insertThongtinhosoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tn(this, new insertThongtinhosoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnuploadFileCongVanNEWOperationCompleted(object arg) {
-            if ((this.uploadFileCongVanNEWCompleted != null)) {
+            if ((this.to != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uploadFileCongVanNEWCompleted(this, new uploadFileCongVanNEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.to(this, new uploadFileCongVanNEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDeleteSoBHXHOperationCompleted(object arg) {
-            if ((this.DeleteSoBHXHCompleted != null)) {
+            if ((this.tp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteSoBHXHCompleted(this, new DeleteSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tp(this, new DeleteSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnGetThongTinHosoOperationCompleted(object arg) {
-            if ((this.GetThongTinHosoCompleted != null)) {
+            if ((this.tq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetThongTinHosoCompleted(this, new GetThongTinHosoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tq(this, new GetThongTinHosoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnUpdateNoiDungTinhTrangThongBaoByIdOperationCompleted(object arg) {
-            if ((this.UpdateNoiDungTinhTrangThongBaoByIdCompleted != null)) {
+            if ((this.tr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateNoiDungTinhTrangThongBaoByIdCompleted(this, new UpdateNoiDungTinhTrangThongBaoByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tr(this, new UpdateNoiDungTinhTrangThongBaoByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,9 +552,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OntestUploadFileZipOperationCompleted(object arg) {
-            if ((this.testUploadFileZipCompleted != null)) {
+            if ((this.ts != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.testUploadFileZipCompleted(this, new testUploadFileZipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ts(this, new testUploadFileZipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

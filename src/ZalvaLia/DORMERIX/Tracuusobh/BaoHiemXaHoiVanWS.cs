@@ -1,3 +1,4 @@
+using objCapSoBHXH = ZalvaLia.DORMERIX.BHXHWS.objCapSoBHXH;
 namespace ZalvaLia.DORMERIX.Tracuusobh {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,3 +1,4 @@
+using wThongtinhoso = ZalvaLia.DORMERIX.BHXHWS.wThongtinhoso;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -1,3 +1,4 @@
+using wThongtinhoso = ZalvaLia.DORMERIX.BHXHWS.wThongtinhoso;
 #pragma warning disable 1591
 
 namespace ZalvaLia.DORMERIX.Server.SendTvan {

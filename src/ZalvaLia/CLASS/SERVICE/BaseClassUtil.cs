@@ -1,0 +1,9 @@
+namespace ZalvaLia.CLASS.SERVICE
+{
+    /// <summary>
+    /// The base of the service classes.
+    /// </summary>
+    public class BaseClassUtil
+    {
+    }
+}
