@@ -61,6 +61,9 @@ namespace ZalvaLia.Tests
             lock (Password)
             {
                 if (imported) return;
+                // The test CA and its revocation list stand in for a CA installed on the machine.
+                Certmgr("-add -c Trust \"" + Path.Combine(Path.GetDirectoryName(Pfx), "ca.cer") + "\"");
+                Certmgr("-add -crl Trust \"" + Path.Combine(Path.GetDirectoryName(Pfx), "ca.crl") + "\"");
                 Certmgr("-add -c -p " + Password + " My \"" + Pfx + "\"");
                 Certmgr("-importKey -c -p " + Password + " My \"" + Pfx + "\"");
                 imported = true;

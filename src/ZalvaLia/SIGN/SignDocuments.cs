@@ -384,7 +384,7 @@ namespace ZalvaLia.SIGN
                         bool bMadvi = !string.IsNullOrEmpty(item.MaDonVi) ? this.IsMadviValidate(_Cert, item.MaDonVi,ProSignType.BHXH) : true;
                         if (IsExistMST(this._Cert))
                             bfmst = this.IsTaxValidate(_Cert, item.MaSoThue);
-                        if (!bfmst && !bMadvi)
+                        if (!bfmst || !bMadvi)
                             if (!bfmst)
                             {
                                 res = new Result(false, "Mã số thuế không đúng.", ResultType.Saimst, item.PathFile,loaichuky);
@@ -888,7 +888,6 @@ namespace ZalvaLia.SIGN
             try
             {
                 X509Store store = this.InitSystemStore();
-                store.Open(OpenFlags.ReadOnly);
                 if (store.Certificates == null || store.Certificates.Count == 0) return null;
 
                 X509Certificate2 cer = store.Certificates[index];
@@ -912,7 +911,6 @@ namespace ZalvaLia.SIGN
                 List<CertInfo> list = new List<CertInfo>();
                 X509Store store = this.InitSystemStore();
 
-                store.Open(OpenFlags.ReadOnly);
                 if (store.Certificates == null || store.Certificates.Count == 0) return null;
                 for (int i = 0; i < store.Certificates.Count; i++)
                 {

@@ -183,7 +183,7 @@ namespace ZalvaLia.SIGN
                         // get certificate BASE64String from signature KeyInfo
                         string cer = signedXml.Signature.KeyInfo.GetXml().GetElementsByTagName("X509Certificate").Item(0).InnerText;
                         // create new X509 certificate
-                        X509Certificate2 x509 = new X509Certificate2(System.Text.Encoding.UTF8.GetBytes(cer));
+                        X509Certificate2 x509 = new X509Certificate2(Convert.FromBase64String(cer));
                         // get serial number this is key where verify signature
                         string serial = x509.GetSerialNumberString();
                         bool isXmlValid = signedXml.CheckSignature(x509, false);
@@ -283,7 +283,7 @@ namespace ZalvaLia.SIGN
                         XmlNodeList certNode = (item as XmlElement).GetElementsByTagName(nsf + "X509Certificate");
                         if (!(certNode.Count > 0))
                             continue;
-                        X509Certificate2 x509 = new X509Certificate2(System.Text.Encoding.UTF8.GetBytes(certNode[0].InnerText));
+                        X509Certificate2 x509 = new X509Certificate2(Convert.FromBase64String(certNode[0].InnerText));
                         if (x509 != null)
                         {
                             var algorithm = new RSAX509Algorithm(x509);
