@@ -163,7 +163,7 @@ namespace ZalvaLia
                         // serialized bytes rather than at the end.
                         ms.Seek(0, System.IO.SeekOrigin.Begin);
 
-                        using (StreamReader readStream = new StreamReader(ms, Encoding.UTF8))
+                        using (StreamReader readStream = new StreamReader(ms, Encoding.UTF8, true, 1024, true))
                         {
                             return readStream.ReadToEnd();
                         }

@@ -43,5 +43,18 @@ namespace ZalvaLia.Tests
             document.SelectSingleNode("//Note").InnerText = "changed";
             Assert.True(Validate(document, algorithm));
         }
+        [Fact]
+        public void UnknownSignatureMethodAndMissingIdAreReportedAsSuch()
+        {
+            RsaAlgorithm algorithm;
+            XmlDocument document = Signed(out algorithm);
+            var method = (XmlElement)document.GetElementsByTagName("SignatureMethod", "http://www.w3.org/2000/09/xmldsig#")[0];
+            method.SetAttribute("Algorithm", "urn:example:unknown");
+            Assert.Throws<UnknownAlgorithmException>(() => Validate(document, algorithm));
+
+            document = Signed(out algorithm);
+            ((XmlElement)document.GetElementsByTagName("Reference", "http://www.w3.org/2000/09/xmldsig#")[0]).SetAttribute("URI", "#missing");
+            Assert.Throws<IDUriNotFoundException>(() => Validate(document, algorithm));
+        }
     }
 }

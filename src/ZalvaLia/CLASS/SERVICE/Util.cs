@@ -1211,7 +1211,7 @@ namespace ZalvaLia.CLASS.SERVICE
                         XmlClass.Serialize(_XmlWriter, clas);
                         _XmlWriter.Flush();
                         msXml.Seek(0, System.IO.SeekOrigin.Begin);
-                        using (System.IO.StreamReader rd = new System.IO.StreamReader(msXml, System.Text.Encoding.UTF8))
+                        using (System.IO.StreamReader rd = new System.IO.StreamReader(msXml, System.Text.Encoding.UTF8, true, 1024, true))
                         {
                             return rd.ReadToEnd();
                         }
