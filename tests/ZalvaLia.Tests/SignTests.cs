@@ -54,6 +54,14 @@ namespace ZalvaLia.Tests
         }
 
         [Fact]
+        public void MalformedFileIsReportedAsNotSigned()
+        {
+            Result result = SignOne(new ProfileSignature { PathFile = TestData.Dossier("<HoSo>") }, Dialogs.ChooseTestCertificate);
+            Assert.Equal(ResultType.Loikhac, result.ResType);
+            Assert.StartsWith("Ký file xml bị lỗi: ", result.Error);
+        }
+
+        [Fact]
         public void UnsignedFileVerifiesWithNoSigner()
         {
             VerifySignXML verify = new VerifySignXML();

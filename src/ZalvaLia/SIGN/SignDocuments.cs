@@ -88,7 +88,7 @@ namespace ZalvaLia.SIGN
                         }
                         else
                         {
-                            result = new Result(false, "Ký thành công!", ResultType.Loikhac, s, loaichuky);
+                            result = new Result(false, "Ký file xml bị lỗi: " + _signxml.Error, ResultType.Loikhac, s, loaichuky);
                             bgrOneFile.ReportProgress(1, result);
                         }
                         e.Result = res;
