@@ -49,6 +49,7 @@ namespace ZalvaLia.Tests
     {
         public const string Password = "Test@123";
         public const string TaxCode = "0101234567";
+        private static readonly object importing = new object();
         private static bool imported;
 
         public static string Pfx
@@ -58,7 +59,7 @@ namespace ZalvaLia.Tests
 
         public static void ImportCertificate()
         {
-            lock (Password)
+            lock (importing)
             {
                 if (imported) return;
                 // The test CA and its revocation list stand in for a CA installed on the machine.
