@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
-using System.Reflection;
 using System.Xml;
 using XmlDSigEx;
 
@@ -35,10 +34,8 @@ namespace ZalvaLia.SIGN
 
         public bool SignXmlFile(ProfileXML profile, X509Certificate2 cert)
         {
-            try
+            return SignFile(profile, nameof(SignXmlFile), doc =>
             {
-                XmlDocument doc = new XmlDocument { PreserveWhitespace = false };
-                doc.Load(profile.PathFile);
                 SignedXml signedXml = new SignedXml(doc) { SigningKey = cert.PrivateKey };
                 signedXml.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA1Url;
                 Reference reference = new Reference("");
@@ -59,15 +56,7 @@ namespace ZalvaLia.SIGN
                 signedXml.KeyInfo = keyInfo;
                 signedXml.ComputeSignature();
                 doc.DocumentElement.AppendChild(doc.ImportNode(signedXml.GetXml(), true));
-                Save(doc, profile.SignedFile);
-                return true;
-            }
-            catch (Exception ex)
-            {
-                Error = ex.Message;
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
-                return false;
-            }
+            });
         }
 
         /// <summary>
@@ -76,21 +65,33 @@ namespace ZalvaLia.SIGN
         /// </summary>
         public bool SignXmlFileXpath(ProfileXML profile, X509Certificate2 cert)
         {
-            try
+            return SignFile(profile, nameof(SignXmlFileXpath), doc =>
             {
-                XmlDocument doc = new XmlDocument { PreserveWhitespace = false };
-                doc.Load(profile.PathFile);
                 XmlSigner signer = new XmlSigner(doc);
                 signer.AddXPathFilter(FilterType.Subtract, "//ds:Signature").AddNamespace("ds", "http://www.w3.org/2000/09/xmldsig#");
                 XmlElement parent = doc.GetElementsByTagName("CKyDTu")[0] as XmlElement ?? doc.DocumentElement;
                 signer.Sign(new RSAX509Algorithm(cert), parent);
+            });
+        }
+
+        /// <summary>
+        /// Loads the dossier, signs it and saves it as the signed file; a failure is kept in Error
+        /// and logged under the signing method's name.
+        /// </summary>
+        private bool SignFile(ProfileXML profile, string method, Action<XmlDocument> sign)
+        {
+            try
+            {
+                XmlDocument doc = new XmlDocument { PreserveWhitespace = false };
+                doc.Load(profile.PathFile);
+                sign(doc);
                 Save(doc, profile.SignedFile);
                 return true;
             }
             catch (Exception ex)
             {
                 Error = ex.Message;
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                Log.WriteLog(this, method, ex.Message);
                 return false;
             }
         }
