@@ -155,11 +155,13 @@ namespace ZalvaLia.Tests
             });
             TestData.PumpUntil(() => completed != null);
             Assert.True(completed.StateResult);
-            Assert.True(new VerifySignXML().VerifyXmlFile(bhxh));
+            VerifySignXML verify = new VerifySignXML();
+            Assert.True(verify.VerifyXmlFile(bhxh));
+            Assert.True(Assert.Single(verify.Signs).DateSign > System.DateTime.Now.AddMinutes(-5));
 
             XmlDocument signed = new XmlDocument();
             signed.Load(ntdt);
-            VerifySignXML verify = new VerifySignXML();
+            verify = new VerifySignXML();
             Assert.True(verify.VerifyXmlXPath(signed));
             Assert.Single(verify.Signs);
             signed.SelectSingleNode("//mst").InnerText = "0109999999";

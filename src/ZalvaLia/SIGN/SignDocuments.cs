@@ -203,12 +203,12 @@ namespace ZalvaLia.SIGN
         {
             try
             {
+                this.DateSign = GetCurrentDate();
                 if (certdefault != null && InVisibleChoiceSignIfExist)
                 {
                     this._Cert = certdefault;
                     return new Result() { StateResult = true,ResType=ResultType.Thanhcong };
                 }
-                this.DateSign = GetCurrentDate();
                 if (iError == 1)
                 {
                     Result resl = new Result(false, "Không kết nối được với server (Không lấy được thời gian ký).", ResultType.Loikhac, loaichukyso: loaichuky);
