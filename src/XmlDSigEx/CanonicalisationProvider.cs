@@ -19,7 +19,7 @@ namespace XmlDSigEx
                 case "http://www.w3.org/2001/10/xml-exc-c14n#WithComments":
                     return new ExcXmlC14NCanonicalisation();
                 case "http://www.w3.org/TR/2001/REC-xml-c14n-20010315#WithComments":
-                    return new ExcXmlC14NCanonicalisation();
+                    return new XmlC14NCanonicalisation();
                 default:
                     throw new ArgumentException("Incorrect uri for this Provider.");
             }
