@@ -20,12 +20,12 @@ namespace XmlDSigEx
         {
             var namespaceManager = new XmlNamespaceManager(signatureElement.OwnerDocument.NameTable);
             namespaceManager.AddNamespace("ds", "http://www.w3.org/2000/09/xmldsig#");
-            var keyInfo = signatureElement.SelectSingleNode("//ds:KeyInfo", namespaceManager) as XmlElement;
-            foreach (XmlElement child in keyInfo.ChildNodes)
+            var keyInfo = signatureElement.SelectSingleNode("ds:KeyInfo", namespaceManager) as XmlElement;
+            foreach (XmlNode child in keyInfo.ChildNodes)
             {
-                if (child.LocalName == "ECDSAKeyValue")
+                if (child is XmlElement && child.LocalName == "ECDSAKeyValue")
                 {
-                    ProcessECKeyData(child);
+                    ProcessECKeyData((XmlElement)child);
                     break;
                 }
             }
