@@ -42,9 +42,10 @@ namespace XmlDSigEx
         {
             XmlElement keyInfoElement = signatureElement.SelectSingleNode("child::*[local-name() = 'KeyInfo']") as XmlElement;
 
-            foreach (XmlElement el in keyInfoElement.ChildNodes)
+            foreach (XmlNode node in keyInfoElement.ChildNodes)
             {
-                if (el.LocalName == "KeyValue" && el.FirstChild.LocalName == "RSAKeyValue")
+                XmlElement el = node as XmlElement;
+                if (el != null && el.LocalName == "KeyValue" && el.SelectSingleNode("child::*[1][local-name() = 'RSAKeyValue']") != null)
                 {
                     ProcessKeyValue(el);
                     break;
