@@ -16,7 +16,7 @@ namespace XmlDSigEx
 		{
 			// Per XML-DSIG, an empty URI is a reference to the entire document
 			if (uri == String.Empty)
-				return (context.DocumentElement.SelectNodes("(//. | //@* | //namespace::*)")).ConvertToListOf<XmlNode>();
+				return (context.DocumentElement.SelectNodes("(//. | //@* | //namespace::*)[not(self::comment())]")).ConvertToListOf<XmlNode>();
 
 			// Resolve the id then grab the appropriate node
 			string id = uri.TrimStart('#');
