@@ -700,7 +700,7 @@ namespace ZalvaLia.CLASS.SERVICE
             try
             {
                 if (fileName == null || fileName == "") return null;
-                System.IO.FileStream fs = new System.IO.FileStream(fileName, FileMode.Open);
+                System.IO.FileStream fs = new System.IO.FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 MD5 md5 = new MD5CryptoServiceProvider();
                 byte[] hashBytes = md5.ComputeHash(fs);
                 fs.Close();
@@ -926,7 +926,11 @@ namespace ZalvaLia.CLASS.SERVICE
                     object val;
                     try
                     {                        
-                            val = Convert.ChangeType(dr[pi.Name], pi.PropertyType);
+                            Type targetType = Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType;
+                            if (targetType.IsEnum)
+                                val = dr[pi.Name] is string ? Enum.Parse(targetType, (string)dr[pi.Name]) : Enum.ToObject(targetType, dr[pi.Name]);
+                            else
+                                val = Convert.ChangeType(dr[pi.Name], targetType);
 
                             pi.SetValue(retObj, val, null);
                     }
@@ -1014,7 +1018,7 @@ namespace ZalvaLia.CLASS.SERVICE
                         {
                             try
                             {
-                                object val = Convert.ChangeType(ndc.InnerXml, pi.PropertyType);
+                                object val = Convert.ChangeType(ndc.InnerText, pi.PropertyType);
                                 pi.SetValue(retObj, val, null);
                             }
                             catch { }
