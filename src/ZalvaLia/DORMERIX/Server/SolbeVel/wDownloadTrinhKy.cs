@@ -58,7 +58,7 @@ namespace ZalvaLia.DORMERIX.Server.SolbeVel {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("id", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int ID {
             get {
                 return this.idField;
