@@ -91,7 +91,7 @@ namespace ZalvaLia.SIGN
                             result = new Result(false, "Ký file xml bị lỗi: " + _signxml.Error, ResultType.Loikhac, s, loaichuky);
                             bgrOneFile.ReportProgress(1, result);
                         }
-                        e.Result = res;
+                        e.Result = result;
                     }
                 };
                 bgrOneFile.ProgressChanged += (object o, ProgressChangedEventArgs e) =>
@@ -403,7 +403,7 @@ namespace ZalvaLia.SIGN
                             if (!_signxml.SignXmlFile(item.PathFile, cer))
                             {
                                 AllowSign = false;
-                                res = new Result(true, "Ký file xml bị lỗi: " + _signxml.Error, ResultType.Loikhac, item.PathFile,loaichuky);
+                                res = new Result(false, "Ký file xml bị lỗi: " + _signxml.Error, ResultType.Loikhac, item.PathFile,loaichuky);
                             }
                         }
                     }
@@ -584,14 +584,14 @@ namespace ZalvaLia.SIGN
                                             SignXML.ProfileXML xmlProfile = itemCopy.ToProfileXML();
                                             if (!_signxml.SignXmlFileXpath(xmlProfile, cer))
                                             {
-                                                resi = new Result(true, "Ký bị lỗi", ResultType.Loikhac, itemCopy.PathFile, loaichuky) { BaseFile = item };
+                                                resi = new Result(false, "Ký bị lỗi", ResultType.Loikhac, itemCopy.PathFile, loaichuky) { BaseFile = item };
                                             }
                                         }
                                         else
                                         {
                                             if (!_signxml.SignXmlFile(itemCopy.ToProfileXML(), cer))
                                             {
-                                                resi = new Result(true, "Ký bị lỗi", ResultType.Loikhac, itemCopy.PathFile, loaichuky) { BaseFile = item };
+                                                resi = new Result(false, "Ký bị lỗi", ResultType.Loikhac, itemCopy.PathFile, loaichuky) { BaseFile = item };
                                             }
                                         }
                                     }
