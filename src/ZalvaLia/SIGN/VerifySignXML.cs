@@ -48,7 +48,7 @@ namespace ZalvaLia.SIGN
         /// <returns>true if verified</returns>
         public bool VerifyXmlFile(string Name)
         {
-            XmlDocument xmlDocument = new XmlDocument { PreserveWhitespace = false };
+            XmlDocument xmlDocument = new XmlDocument { PreserveWhitespace = true };
             try
             {
                 // init signature list
@@ -213,7 +213,7 @@ namespace ZalvaLia.SIGN
                     catch (Exception e)
                     {
                         // if error return false
-                        result = VerifyXmlXPath(xmlDocument);
+                        result = result && VerifyXmlXPath(xmlDocument);
                     }
                 }
                 return result;
@@ -291,11 +291,12 @@ namespace ZalvaLia.SIGN
                             // init new sign info
                             SignatureInfo si = new SignatureInfo(x509)
                            {
-                               IsVerifyXML = Result,
-                               IsVerifySign = Result,
+                               IsVerifyXML = isSign,
                                IsVerify = isSign
                            };
-                            Result = Result && isSign;
+                            bool isCertValid = si.Verify();
+                            si.IsVerifySign = isCertValid;
+                            Result = Result && isSign && isCertValid;
                             //
                             // Get Sign Date Time (very important)
                             //
