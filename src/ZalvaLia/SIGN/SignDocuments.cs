@@ -255,7 +255,7 @@ namespace ZalvaLia.SIGN
                             return resl;
                         }
                         //Mo file
-                        FileStream st = new FileStream(path, FileMode.Open);
+                        FileStream st = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                         st.Close();
                         try { this._Cert = new X509Certificate2(path, passcode); }
                         catch (CryptographicException) { this._Cert = null; }
