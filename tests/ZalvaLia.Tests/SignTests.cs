@@ -4,6 +4,7 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Xml;
+using XmlDSigEx;
 using ZalvaLia.SIGN;
 using Xunit;
 
@@ -29,7 +30,7 @@ namespace ZalvaLia.Tests
             signer.Completed += r => completed = r;
             Dialogs.OnShown(user);
             signer.Sign(profile);
-            TestData.PumpUntil(() => signed != null || completed != null);
+            Assert.True(TestData.PumpUntil(() => completed != null));
             return signed ?? completed;
         }
 
@@ -67,6 +68,19 @@ namespace ZalvaLia.Tests
             VerifySignXML verify = new VerifySignXML();
             Assert.True(verify.VerifyXmlFile(TestData.Dossier(TestData.Bhxh)));
             Assert.Empty(verify.Signs);
+        }
+
+        [Fact]
+        public void FileSignedWithItsIndentationVerifies()
+        {
+            XmlDocument doc = new XmlDocument { PreserveWhitespace = true };
+            doc.LoadXml(TestData.Ntdt.Replace("><", ">\n  <"));
+            XmlSigner signer = new XmlSigner(doc);
+            signer.AddXPathFilter(FilterType.Subtract, "//ds:Signature").AddNamespace("ds", "http://www.w3.org/2000/09/xmldsig#");
+            signer.Sign(new RSAX509Algorithm(Certificate()), doc.DocumentElement);
+            string path = TestData.Dossier("");
+            doc.Save(path);
+            Assert.True(new VerifySignXML().VerifyXmlFile(path));
         }
 
         [Fact]
@@ -166,6 +180,13 @@ namespace ZalvaLia.Tests
             Assert.Single(verify.Signs);
             signed.SelectSingleNode("//mst").InnerText = "0109999999";
             Assert.False(verify.VerifyXmlXPath(signed));
+
+            completed = null;
+            signer = new SignDocuments();
+            signer.Completed += r => completed = r;
+            signer.SignMultiStruct(Certificate(), new List<ProfileSignature> { new ProfileSignature { PathFile = TestData.Dossier("<HSoThueDTu>"), ProgamCallSign = ProSignType.NTDT } });
+            TestData.PumpUntil(() => completed != null);
+            Assert.False(completed.StateResult);
         }
 
         [Fact]
