@@ -23,9 +23,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDeleteCongVanOperationCompleted(object arg) {
-            if ((this.xl != null)) {
+            if ((this.DeleteCongVanCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs a = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xl(this, new DeleteCongVanCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+                this.DeleteCongVanCompletedHandler(this, new DeleteCongVanCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
             }
         }
         

@@ -37,9 +37,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnThaydoiTTDKNtbOperationCompleted(object arg) {
-            if ((this.tt != null)) {
+            if ((this.ThaydoiTTDKNtbCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tt(this, new ThaydoiTTDKNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ThaydoiTTDKNtbCompletedHandler(this, new ThaydoiTTDKNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,9 +71,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetFileKetQuaOperationCompleted(object arg) {
-            if ((this.tu != null)) {
+            if ((this.getFileKetQuaCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tu(this, new getFileKetQuaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileKetQuaCompletedHandler(this, new getFileKetQuaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDeleteD02aByIDOperationCompleted(object arg) {
-            if ((this.tv != null)) {
+            if ((this.DeleteD02aByIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tv(this, new DeleteD02aByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteD02aByIDCompletedHandler(this, new DeleteD02aByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetOjbSoBHXHOperationCompleted(object arg) {
-            if ((this.tw != null)) {
+            if ((this.getOjbSoBHXHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tw(this, new getOjbSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getOjbSoBHXHCompletedHandler(this, new getOjbSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,9 +175,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetDanhSachCongTyByMSTVaMDVOperationCompleted(object arg) {
-            if ((this.tx != null)) {
+            if ((this.getDanhSachCongTyByMSTVaMDVCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tx(this, new getDanhSachCongTyByMSTVaMDVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachCongTyByMSTVaMDVCompletedHandler(this, new getDanhSachCongTyByMSTVaMDVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnGetListSoBHXHTheoSoHoSoOperationCompleted(object arg) {
-            if ((this.ty != null)) {
+            if ((this.GetListSoBHXHTheoSoHoSoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ty(this, new GetListSoBHXHTheoSoHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetListSoBHXHTheoSoHoSoCompletedHandler(this, new GetListSoBHXHTheoSoHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +255,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OntraCuuHistoryTvanOperationCompleted(object arg) {
-            if ((this.tz != null)) {
+            if ((this.traCuuHistoryTvanCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tz(this, new traCuuHistoryTvanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.traCuuHistoryTvanCompletedHandler(this, new traCuuHistoryTvanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,9 +291,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDangKyiBHXHOperationCompleted(object arg) {
-            if ((this.ua != null)) {
+            if ((this.DangKyiBHXHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ua(this, new DangKyiBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DangKyiBHXHCompletedHandler(this, new DangKyiBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnUpdateDangKyiBHXHHNoiOperationCompleted(object arg) {
-            if ((this.ub != null)) {
+            if ((this.UpdateDangKyiBHXHHNoiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ub(this, new UpdateDangKyiBHXHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDangKyiBHXHHNoiCompletedHandler(this, new UpdateDangKyiBHXHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnchkTonTaiHoSoOperationCompleted(object arg) {
-            if ((this.uc != null)) {
+            if ((this.chkTonTaiHoSoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uc(this, new chkTonTaiHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.chkTonTaiHoSoCompletedHandler(this, new chkTonTaiHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnUpdateThongBaobh2dvOperationCompleted(object arg) {
-            if ((this.ud != null)) {
+            if ((this.UpdateThongBaobh2dvCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ud(this, new UpdateThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateThongBaobh2dvCompletedHandler(this, new UpdateThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetMaQuanByMaCoQuanOperationCompleted(object arg) {
-            if ((this.ue != null)) {
+            if ((this.getMaQuanByMaCoQuanCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ue(this, new getMaQuanByMaCoQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMaQuanByMaCoQuanCompletedHandler(this, new getMaQuanByMaCoQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

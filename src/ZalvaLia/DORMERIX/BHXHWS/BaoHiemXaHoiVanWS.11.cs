@@ -34,12 +34,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// including any error, so a failed asynchronous call goes unnoticed.
         /// </summary>
         private void OngetInforGiaHanTheOperationCompleted(object arg) {
-            if ((this.uf != null)) {
+            if ((this.getInforGiaHanTheCompletedHandler != null)) {
                 // arg is the InvokeCompletedEventArgs that the framework passes to the callback
                 // registered in InvokeAsync, and only that callback reaches here, so the cast
                 // holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uf(this, new getInforGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInforGiaHanTheCompletedHandler(this, new getInforGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,9 +91,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// With no WriteReportsCompleted subscriber, the returned int and any error are discarded.
         /// </summary>
         private void OnWriteReportsOperationCompleted(object arg) {
-            if ((this.ug != null)) {
+            if ((this.WriteReportsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ug(this, new WriteReportsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WriteReportsCompletedHandler(this, new WriteReportsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Without a subscriber, the upload result and any failure are lost.
         /// </summary>
         private void OnuploadFileHosoEmailOperationCompleted(object arg) {
-            if ((this.uh != null)) {
+            if ((this.uploadFileHosoEmailCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uh(this, new uploadFileHosoEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uploadFileHosoEmailCompletedHandler(this, new uploadFileHosoEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Errors from the notice query reach the caller only through getThongbaoInfoCompleted.
         /// </summary>
         private void OngetThongbaoInfoOperationCompleted(object arg) {
-            if ((this.ui != null)) {
+            if ((this.getThongbaoInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ui(this, new getThongbaoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongbaoInfoCompletedHandler(this, new getThongbaoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// No subscriber means the insert result is dropped.
         /// </summary>
         private void OninsertThongBaobh2dvOperationCompleted(object arg) {
-            if ((this.uj != null)) {
+            if ((this.insertThongBaobh2dvCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uj(this, new insertThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insertThongBaobh2dvCompletedHandler(this, new insertThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +283,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Without getDanhSachD02aCompleted attached, the list and any error are discarded.
         /// </summary>
         private void OngetDanhSachD02aOperationCompleted(object arg) {
-            if ((this.uk != null)) {
+            if ((this.getDanhSachD02aCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uk(this, new getDanhSachD02aCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachD02aCompletedHandler(this, new getDanhSachD02aCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +334,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// The fetched file record reaches the caller only through getFileTVanBoSungCompleted.
         /// </summary>
         private void OngetFileTVanBoSungOperationCompleted(object arg) {
-            if ((this.ul != null)) {
+            if ((this.getFileTVanBoSungCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ul(this, new getFileTVanBoSungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileTVanBoSungCompletedHandler(this, new getFileTVanBoSungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Without a subscriber, the save result and any failure are lost.
         /// </summary>
         private void OnSaveGiaHanTheOperationCompleted(object arg) {
-            if ((this.um != null)) {
+            if ((this.SaveGiaHanTheCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.um(this, new SaveGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveGiaHanTheCompletedHandler(this, new SaveGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// The single thongbao result is delivered only via NhanKqthongbaoCompleted.
         /// </summary>
         private void OnNhanKqthongbaoOperationCompleted(object arg) {
-            if ((this.un != null)) {
+            if ((this.NhanKqthongbaoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.un(this, new NhanKqthongbaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NhanKqthongbaoCompletedHandler(this, new NhanKqthongbaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +474,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Without DeleteThongBaoC12C71Completed attached, the delete outcome is discarded.
         /// </summary>
         private void OnDeleteThongBaoC12C71OperationCompleted(object arg) {
-            if ((this.uo != null)) {
+            if ((this.DeleteThongBaoC12C71CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uo(this, new DeleteThongBaoC12C71CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteThongBaoC12C71CompletedHandler(this, new DeleteThongBaoC12C71CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// The int result reaches the caller only through getKKQMByMaCoQuanCompleted.
         /// </summary>
         private void OngetKKQMByMaCoQuanOperationCompleted(object arg) {
-            if ((this.up != null)) {
+            if ((this.getKKQMByMaCoQuanCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.up(this, new getKKQMByMaCoQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getKKQMByMaCoQuanCompletedHandler(this, new getKKQMByMaCoQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -193,9 +193,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// below is null.
         /// </summary>
         private void OngetObjThongBaoBh2dvByFilterOperationCompleted(object arg) {
-            if ((this.wq != null)) {
+            if ((this.getObjThongBaoBh2dvByFilterCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wq(this, new getObjThongBaoBh2dvByFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjThongBaoBh2dvByFilterCompletedHandler(this, new getObjThongBaoBh2dvByFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Completion for DeleteFileCTDongBHXH. The int status comes through the wrapper args.
         /// </summary>
         private void OnDeleteFileCTDongBHXHOperationCompleted(object arg) {
-            if ((this.wr != null)) {
+            if ((this.DeleteFileCTDongBHXHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wr(this, new DeleteFileCTDongBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteFileCTDongBHXHCompletedHandler(this, new DeleteFileCTDongBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Completion for SaveSoBHXH.
         /// </summary>
         private void OnSaveSoBHXHOperationCompleted(object arg) {
-            if ((this.ws != null)) {
+            if ((this.SaveSoBHXHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ws(this, new SaveSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveSoBHXHCompletedHandler(this, new SaveSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Completion for GetListSoBHXH.
         /// </summary>
         private void OnGetListSoBHXHOperationCompleted(object arg) {
-            if ((this.wt != null)) {
+            if ((this.GetListSoBHXHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wt(this, new GetListSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetListSoBHXHCompletedHandler(this, new GetListSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Completion for SaveThongBaoC12C71.
         /// </summary>
         private void OnSaveThongBaoC12C71OperationCompleted(object arg) {
-            if ((this.wu != null)) {
+            if ((this.SaveThongBaoC12C71CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wu(this, new SaveThongBaoC12C71CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveThongBaoC12C71CompletedHandler(this, new SaveThongBaoC12C71CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -439,9 +439,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Completion for getInforThongbaoC1271.
         /// </summary>
         private void OngetInforThongbaoC1271OperationCompleted(object arg) {
-            if ((this.wv != null)) {
+            if ((this.getInforThongbaoC1271CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wv(this, new getInforThongbaoC1271CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInforThongbaoC1271CompletedHandler(this, new getInforThongbaoC1271CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,9 +485,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Completion for getFileTapTinHoSo.
         /// </summary>
         private void OngetFileTapTinHoSoOperationCompleted(object arg) {
-            if ((this.ww != null)) {
+            if ((this.getFileTapTinHoSoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ww(this, new getFileTapTinHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileTapTinHoSoCompletedHandler(this, new getFileTapTinHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +528,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Completion for huyHoSo.
         /// </summary>
         private void OnhuyHoSoOperationCompleted(object arg) {
-            if ((this.wx != null)) {
+            if ((this.huyHoSoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wx(this, new huyHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.huyHoSoCompletedHandler(this, new huyHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// Completion for getFileHoSo101.
         /// </summary>
         private void OngetFileHoSo101OperationCompleted(object arg) {
-            if ((this.wy != null)) {
+            if ((this.getFileHoSo101CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wy(this, new getFileHoSo101CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileHoSo101CompletedHandler(this, new getFileHoSo101CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         /// <summary>

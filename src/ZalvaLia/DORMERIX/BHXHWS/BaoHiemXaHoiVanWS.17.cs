@@ -28,16 +28,16 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OndownloadFileHSSV_HNoiOperationCompleted(object arg) {
-            // With no handler attached to wz, the finished download is discarded without notice.
+            // With no handler attached to downloadFileHSSV_HNoiCompletedHandler, the finished download is discarded without notice.
             // The request itself still ran against the service.
-            if ((this.wz != null)) {
+            if ((this.downloadFileHSSV_HNoiCompletedHandler != null)) {
                 // The base class always hands this callback an InvokeCompletedEventArgs, so the
                 // direct cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // The base-class arguments are rebuilt into the typed args so the wz handler gets
+                // The base-class arguments are rebuilt into the typed args so the downloadFileHSSV_HNoiCompletedHandler handler gets
                 // the same Results, Error, Cancelled and UserState. A failed request arrives here
                 // as Error and is not thrown.
-                this.wz(this, new downloadFileHSSV_HNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.downloadFileHSSV_HNoiCompletedHandler(this, new downloadFileHSSV_HNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,11 +95,11 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnfindInfoDangKyNhanThongBaoOperationCompleted(object arg) {
-            // Raised only when a handler is attached to xa; otherwise the lookup result is
+            // Raised only when a handler is attached to findInfoDangKyNhanThongBaoCompletedHandler; otherwise the lookup result is
             // dropped.
-            if ((this.xa != null)) {
+            if ((this.findInfoDangKyNhanThongBaoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xa(this, new findInfoDangKyNhanThongBaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.findInfoDangKyNhanThongBaoCompletedHandler(this, new findInfoDangKyNhanThongBaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,10 +144,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnnopHSoBHOperationCompleted(object arg) {
-            // Without a handler on xb, the submission result and any error from it are lost.
-            if ((this.xb != null)) {
+            // Without a handler on nopHSoBHCompletedHandler, the submission result and any error from it are lost.
+            if ((this.nopHSoBHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xb(this, new nopHSoBHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nopHSoBHCompletedHandler(this, new nopHSoBHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,11 +184,11 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnuploadFile101OperationCompleted(object arg) {
-            // The upload outcome reaches the caller only through xc; with no handler it is
+            // The upload outcome reaches the caller only through uploadFile101CompletedHandler; with no handler it is
             // discarded.
-            if ((this.xc != null)) {
+            if ((this.uploadFile101CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xc(this, new uploadFile101CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uploadFile101CompletedHandler(this, new uploadFile101CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,10 +227,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDangKyiBHXH_NEWOperationCompleted(object arg) {
-            // With no handler on xd, the registration result is dropped.
-            if ((this.xd != null)) {
+            // With no handler on DangKyiBHXH_NEWCompletedHandler, the registration result is dropped.
+            if ((this.DangKyiBHXH_NEWCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xd(this, new DangKyiBHXH_NEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DangKyiBHXH_NEWCompletedHandler(this, new DangKyiBHXH_NEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,10 +268,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnGetThongTinHosoByMCQSHSOperationCompleted(object arg) {
-            // The looked-up dossier, which may be null, reaches callers only through xe.
-            if ((this.xe != null)) {
+            // The looked-up dossier, which may be null, reaches callers only through GetThongTinHosoByMCQSHSCompletedHandler.
+            if ((this.GetThongTinHosoByMCQSHSCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xe(this, new GetThongTinHosoByMCQSHSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetThongTinHosoByMCQSHSCompletedHandler(this, new GetThongTinHosoByMCQSHSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,10 +314,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetDanhSachCTDongBHXHOperationCompleted(object arg) {
-            // Without a handler on xf, the contribution details are dropped.
-            if ((this.xf != null)) {
+            // Without a handler on getDanhSachCTDongBHXHCompletedHandler, the contribution details are dropped.
+            if ((this.getDanhSachCTDongBHXHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xf(this, new getDanhSachCTDongBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachCTDongBHXHCompletedHandler(this, new getDanhSachCTDongBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,10 +356,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnUpdateDangKyiBHXHOperationCompleted(object arg) {
-            // The result of the update reaches callers only through xg.
-            if ((this.xg != null)) {
+            // The result of the update reaches callers only through UpdateDangKyiBHXHCompletedHandler.
+            if ((this.UpdateDangKyiBHXHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xg(this, new UpdateDangKyiBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDangKyiBHXHCompletedHandler(this, new UpdateDangKyiBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,10 +396,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetListToKhaiTheoIdOperationCompleted(object arg) {
-            // Without a handler on xh, the returned list is dropped.
-            if ((this.xh != null)) {
+            // Without a handler on getListToKhaiTheoIdCompletedHandler, the returned list is dropped.
+            if ((this.getListToKhaiTheoIdCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xh(this, new getListToKhaiTheoIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListToKhaiTheoIdCompletedHandler(this, new getListToKhaiTheoIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,10 +437,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDangKyiBHXHHNoiOperationCompleted(object arg) {
-            // The registration outcome reaches callers only through xi.
-            if ((this.xi != null)) {
+            // The registration outcome reaches callers only through DangKyiBHXHHNoiCompletedHandler.
+            if ((this.DangKyiBHXHHNoiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xi(this, new DangKyiBHXHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DangKyiBHXHHNoiCompletedHandler(this, new DangKyiBHXHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,10 +476,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnSaveGiaHanThe202OperationCompleted(object arg) {
-            // Without a handler on xj, the save result is dropped.
-            if ((this.xj != null)) {
+            // Without a handler on SaveGiaHanThe202CompletedHandler, the save result is dropped.
+            if ((this.SaveGiaHanThe202CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xj(this, new SaveGiaHanThe202CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveGiaHanThe202CompletedHandler(this, new SaveGiaHanThe202CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,10 +519,10 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetInfoGiaHanTheOperationCompleted(object arg) {
-            // The renewal data reaches callers only through xk.
-            if ((this.xk != null)) {
+            // The renewal data reaches callers only through getInfoGiaHanTheCompletedHandler.
+            if ((this.getInfoGiaHanTheCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xk(this, new getInfoGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInfoGiaHanTheCompletedHandler(this, new getInfoGiaHanTheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -14,108 +14,108 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// would leave the handler attached.
         /// </summary>
         public event DeleteGiaHanThe202CompletedEventHandler DeleteGiaHanThe202Completed {
-            add { this.sp += value; }
-            remove { this.sp -= value; }
+            add { this.DeleteGiaHanThe202CompletedHandler += value; }
+            remove { this.DeleteGiaHanThe202CompletedHandler -= value; }
         }
         
         public event getDanhSachCongVanBHXHCompletedEventHandler getDanhSachCongVanBHXHCompleted {
-            add { this.sq += value; }
-            remove { this.sq -= value; }
+            add { this.getDanhSachCongVanBHXHCompletedHandler += value; }
+            remove { this.getDanhSachCongVanBHXHCompletedHandler -= value; }
         }
         
         public event c12getitemBHHNoiCompletedEventHandler c12getitemBHHNoiCompleted {
-            add { this.sr += value; }
-            remove { this.sr -= value; }
+            add { this.c12getitemBHHNoiCompletedHandler += value; }
+            remove { this.c12getitemBHHNoiCompletedHandler -= value; }
         }
         
         public event nopHSoBHHNoiCompletedEventHandler nopHSoBHHNoiCompleted {
-            add { this.ss += value; }
-            remove { this.ss -= value; }
+            add { this.nopHSoBHHNoiCompletedHandler += value; }
+            remove { this.nopHSoBHHNoiCompletedHandler -= value; }
         }
         
         public event getFileTVanCompletedEventHandler getFileTVanCompleted {
-            add { this.st += value; }
-            remove { this.st -= value; }
+            add { this.getFileTVanCompletedHandler += value; }
+            remove { this.getFileTVanCompletedHandler -= value; }
         }
         
         public event KTDangkyNtbCompletedEventHandler KTDangkyNtbCompleted {
-            add { this.su += value; }
-            remove { this.su -= value; }
+            add { this.KTDangkyNtbCompletedHandler += value; }
+            remove { this.KTDangkyNtbCompletedHandler -= value; }
         }
         
         public event getSohosoByMDVCompletedEventHandler getSohosoByMDVCompleted {
-            add { this.sv += value; }
-            remove { this.sv -= value; }
+            add { this.getSohosoByMDVCompletedHandler += value; }
+            remove { this.getSohosoByMDVCompletedHandler -= value; }
         }
         
         public event checkSignBHXHCompletedEventHandler checkSignBHXHCompleted {
-            add { this.sw += value; }
-            remove { this.sw -= value; }
+            add { this.checkSignBHXHCompletedHandler += value; }
+            remove { this.checkSignBHXHCompletedHandler -= value; }
         }
         
         public event getFileD02aCompletedEventHandler getFileD02aCompleted {
-            add { this.sx += value; }
-            remove { this.sx -= value; }
+            add { this.getFileD02aCompletedHandler += value; }
+            remove { this.getFileD02aCompletedHandler -= value; }
         }
         
         public event nopHSoBHTempCompletedEventHandler nopHSoBHTempCompleted {
-            add { this.sy += value; }
-            remove { this.sy -= value; }
+            add { this.nopHSoBHTempCompletedHandler += value; }
+            remove { this.nopHSoBHTempCompletedHandler -= value; }
         }
         
         public event ThaydoiMKNtbCompletedEventHandler ThaydoiMKNtbCompleted {
-            add { this.sz += value; }
-            remove { this.sz -= value; }
+            add { this.ThaydoiMKNtbCompletedHandler += value; }
+            remove { this.ThaydoiMKNtbCompletedHandler -= value; }
         }
         
         public event dangKyHoSoBHXHCompletedEventHandler dangKyHoSoBHXHCompleted {
-            add { this.ta += value; }
-            remove { this.ta -= value; }
+            add { this.dangKyHoSoBHXHCompletedHandler += value; }
+            remove { this.dangKyHoSoBHXHCompletedHandler -= value; }
         }
         
         public event KiemTraHSNopTrongNgayCompletedEventHandler KiemTraHSNopTrongNgayCompleted {
-            add { this.tb += value; }
-            remove { this.tb -= value; }
+            add { this.KiemTraHSNopTrongNgayCompletedHandler += value; }
+            remove { this.KiemTraHSNopTrongNgayCompletedHandler -= value; }
         }
         
         public event updateAccountCompletedEventHandler updateAccountCompleted {
-            add { this.tc += value; }
-            remove { this.tc -= value; }
+            add { this.updateAccountCompletedHandler += value; }
+            remove { this.updateAccountCompletedHandler -= value; }
         }
         
         public event getReportIvanRecordNetCompletedEventHandler getReportIvanRecordNetCompleted {
-            add { this.td += value; }
-            remove { this.td -= value; }
+            add { this.getReportIvanRecordNetCompletedHandler += value; }
+            remove { this.getReportIvanRecordNetCompletedHandler -= value; }
         }
         
         public event getAllSobhxhByCmndCompletedEventHandler getAllSobhxhByCmndCompleted {
-            add { this.te += value; }
-            remove { this.te -= value; }
+            add { this.getAllSobhxhByCmndCompletedHandler += value; }
+            remove { this.getAllSobhxhByCmndCompletedHandler -= value; }
         }
         
         public event getDSFileChiTietDongBHXHCompletedEventHandler getDSFileChiTietDongBHXHCompleted {
-            add { this.tf += value; }
-            remove { this.tf -= value; }
+            add { this.getDSFileChiTietDongBHXHCompletedHandler += value; }
+            remove { this.getDSFileChiTietDongBHXHCompletedHandler -= value; }
         }
         
         public event DangKyLanDauiBHXHHNoiCompletedEventHandler DangKyLanDauiBHXHHNoiCompleted {
-            add { this.tg += value; }
-            remove { this.tg -= value; }
+            add { this.DangKyLanDauiBHXHHNoiCompletedHandler += value; }
+            remove { this.DangKyLanDauiBHXHHNoiCompletedHandler -= value; }
         }
         
         public event UpdateThongTinCongTyCompletedEventHandler UpdateThongTinCongTyCompleted {
-            add { this.th += value; }
-            remove { this.th -= value; }
+            add { this.UpdateThongTinCongTyCompletedHandler += value; }
+            remove { this.UpdateThongTinCongTyCompletedHandler -= value; }
         }
         
         public event DeleteThongBaobh2dvCompletedEventHandler DeleteThongBaobh2dvCompleted {
-            add { this.ti += value; }
-            remove { this.ti -= value; }
+            add { this.DeleteThongBaobh2dvCompletedHandler += value; }
+            remove { this.DeleteThongBaobh2dvCompletedHandler -= value; }
         }
         
         public event SendEmailCompletedEventHandler SendEmailCompleted {
-            add { this.tj += value; }
-            remove { this.tj -= value; }
+            add { this.SendEmailCompletedHandler += value; }
+            remove { this.SendEmailCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -123,13 +123,13 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// its own storage. A handler attached to one is never reached through the other.
         /// </summary>
         public event getAllSobhxhByChuoiCmndCompletedEventHandler getAllSobhxhByChuoiCmndCompleted {
-            add { this.tk += value; }
-            remove { this.tk -= value; }
+            add { this.getAllSobhxhByChuoiCmndCompletedHandler += value; }
+            remove { this.getAllSobhxhByChuoiCmndCompletedHandler -= value; }
         }
         
         public event ReportsSendedCompletedEventHandler ReportsSendedCompleted {
-            add { this.tl += value; }
-            remove { this.tl -= value; }
+            add { this.ReportsSendedCompletedHandler += value; }
+            remove { this.ReportsSendedCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -138,18 +138,18 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// called through the other. Subscribe to each one you need.
         /// </summary>
         public event DeleteGiaHanThe202_CompletedEventHandler DeleteGiaHanThe202_Completed {
-            add { this.tm += value; }
-            remove { this.tm -= value; }
+            add { this.DeleteGiaHanThe202_CompletedHandler += value; }
+            remove { this.DeleteGiaHanThe202_CompletedHandler -= value; }
         }
         
         public event insertThongtinhosoCompletedEventHandler insertThongtinhosoCompleted {
-            add { this.tn += value; }
-            remove { this.tn -= value; }
+            add { this.insertThongtinhosoCompletedHandler += value; }
+            remove { this.insertThongtinhosoCompletedHandler -= value; }
         }
         
         public event uploadFileCongVanNEWCompletedEventHandler uploadFileCongVanNEWCompleted {
-            add { this.to += value; }
-            remove { this.to -= value; }
+            add { this.uploadFileCongVanNEWCompletedHandler += value; }
+            remove { this.uploadFileCongVanNEWCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -157,8 +157,8 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// either would receive both kinds of completion.
         /// </summary>
         public event DeleteSoBHXHCompletedEventHandler DeleteSoBHXHCompleted {
-            add { this.tp += value; }
-            remove { this.tp -= value; }
+            add { this.DeleteSoBHXHCompletedHandler += value; }
+            remove { this.DeleteSoBHXHCompletedHandler -= value; }
         }
     }
 }

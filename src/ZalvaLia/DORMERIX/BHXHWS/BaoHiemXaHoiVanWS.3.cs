@@ -14,8 +14,8 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// each overwrite the other's change.
         /// </summary>
         public event GetThongTinHosoCompletedEventHandler GetThongTinHosoCompleted {
-            add { tq += value; }
-            remove { tq -= value; }
+            add { GetThongTinHosoCompletedHandler += value; }
+            remove { GetThongTinHosoCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -23,8 +23,8 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// takes out only the copy that was added last.
         /// </summary>
         public event UpdateNoiDungTinhTrangThongBaoByIdCompletedEventHandler UpdateNoiDungTinhTrangThongBaoByIdCompleted {
-            add { tr += value; }
-            remove { tr -= value; }
+            add { UpdateNoiDungTinhTrangThongBaoByIdCompletedHandler += value; }
+            remove { UpdateNoiDungTinhTrangThongBaoByIdCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -32,8 +32,8 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// throws nothing. Adding null also changes nothing.
         /// </summary>
         public event testUploadFileZipCompletedEventHandler testUploadFileZipCompleted {
-            add { ts += value; }
-            remove { ts -= value; }
+            add { testUploadFileZipCompletedHandler += value; }
+            remove { testUploadFileZipCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -41,33 +41,33 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// raises the event has to check for null before invoking it.
         /// </summary>
         public event ThaydoiTTDKNtbCompletedEventHandler ThaydoiTTDKNtbCompleted {
-            add { tt += value; }
-            remove { tt -= value; }
+            add { ThaydoiTTDKNtbCompletedHandler += value; }
+            remove { ThaydoiTTDKNtbCompletedHandler -= value; }
         }
         
         public event getFileKetQuaCompletedEventHandler getFileKetQuaCompleted {
-            add { tu += value; }
-            remove { tu -= value; }
+            add { getFileKetQuaCompletedHandler += value; }
+            remove { getFileKetQuaCompletedHandler -= value; }
         }
         
         public event DeleteD02aByIDCompletedEventHandler DeleteD02aByIDCompleted {
-            add { tv += value; }
-            remove { tv -= value; }
+            add { DeleteD02aByIDCompletedHandler += value; }
+            remove { DeleteD02aByIDCompletedHandler -= value; }
         }
         
         public event getOjbSoBHXHCompletedEventHandler getOjbSoBHXHCompleted {
-            add { tw += value; }
-            remove { tw -= value; }
+            add { getOjbSoBHXHCompletedHandler += value; }
+            remove { getOjbSoBHXHCompletedHandler -= value; }
         }
         
         public event getDanhSachCongTyByMSTVaMDVCompletedEventHandler getDanhSachCongTyByMSTVaMDVCompleted {
-            add { tx += value; }
-            remove { tx -= value; }
+            add { getDanhSachCongTyByMSTVaMDVCompletedHandler += value; }
+            remove { getDanhSachCongTyByMSTVaMDVCompletedHandler -= value; }
         }
         
         public event GetListSoBHXHTheoSoHoSoCompletedEventHandler GetListSoBHXHTheoSoHoSoCompleted {
-            add { ty += value; }
-            remove { ty -= value; }
+            add { GetListSoBHXHTheoSoHoSoCompletedHandler += value; }
+            remove { GetListSoBHXHTheoSoHoSoCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -75,88 +75,88 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// and threading apply to each one.
         /// </summary>
         public event traCuuHistoryTvanCompletedEventHandler traCuuHistoryTvanCompleted {
-            add { tz += value; }
-            remove { tz -= value; }
+            add { traCuuHistoryTvanCompletedHandler += value; }
+            remove { traCuuHistoryTvanCompletedHandler -= value; }
         }
         
         public event DangKyiBHXHCompletedEventHandler DangKyiBHXHCompleted {
-            add { ua += value; }
-            remove { ua -= value; }
+            add { DangKyiBHXHCompletedHandler += value; }
+            remove { DangKyiBHXHCompletedHandler -= value; }
         }
         
         public event UpdateDangKyiBHXHHNoiCompletedEventHandler UpdateDangKyiBHXHHNoiCompleted {
-            add { ub += value; }
-            remove { ub -= value; }
+            add { UpdateDangKyiBHXHHNoiCompletedHandler += value; }
+            remove { UpdateDangKyiBHXHHNoiCompletedHandler -= value; }
         }
         
         public event chkTonTaiHoSoCompletedEventHandler chkTonTaiHoSoCompleted {
-            add { uc += value; }
-            remove { uc -= value; }
+            add { chkTonTaiHoSoCompletedHandler += value; }
+            remove { chkTonTaiHoSoCompletedHandler -= value; }
         }
         
         public event UpdateThongBaobh2dvCompletedEventHandler UpdateThongBaobh2dvCompleted {
-            add { ud += value; }
-            remove { ud -= value; }
+            add { UpdateThongBaobh2dvCompletedHandler += value; }
+            remove { UpdateThongBaobh2dvCompletedHandler -= value; }
         }
         
         public event getMaQuanByMaCoQuanCompletedEventHandler getMaQuanByMaCoQuanCompleted {
-            add { ue += value; }
-            remove { ue -= value; }
+            add { getMaQuanByMaCoQuanCompletedHandler += value; }
+            remove { getMaQuanByMaCoQuanCompletedHandler -= value; }
         }
         
         public event getInforGiaHanTheCompletedEventHandler getInforGiaHanTheCompleted {
-            add { uf += value; }
-            remove { uf -= value; }
+            add { getInforGiaHanTheCompletedHandler += value; }
+            remove { getInforGiaHanTheCompletedHandler -= value; }
         }
         
         public event WriteReportsCompletedEventHandler WriteReportsCompleted {
-            add { ug += value; }
-            remove { ug -= value; }
+            add { WriteReportsCompletedHandler += value; }
+            remove { WriteReportsCompletedHandler -= value; }
         }
         
         public event uploadFileHosoEmailCompletedEventHandler uploadFileHosoEmailCompleted {
-            add { uh += value; }
-            remove { uh -= value; }
+            add { uploadFileHosoEmailCompletedHandler += value; }
+            remove { uploadFileHosoEmailCompletedHandler -= value; }
         }
         
         public event getThongbaoInfoCompletedEventHandler getThongbaoInfoCompleted {
-            add { ui += value; }
-            remove { ui -= value; }
+            add { getThongbaoInfoCompletedHandler += value; }
+            remove { getThongbaoInfoCompletedHandler -= value; }
         }
         
         public event insertThongBaobh2dvCompletedEventHandler insertThongBaobh2dvCompleted {
-            add { uj += value; }
-            remove { uj -= value; }
+            add { insertThongBaobh2dvCompletedHandler += value; }
+            remove { insertThongBaobh2dvCompletedHandler -= value; }
         }
         
         public event getDanhSachD02aCompletedEventHandler getDanhSachD02aCompleted {
-            add { uk += value; }
-            remove { uk -= value; }
+            add { getDanhSachD02aCompletedHandler += value; }
+            remove { getDanhSachD02aCompletedHandler -= value; }
         }
         
         public event getFileTVanBoSungCompletedEventHandler getFileTVanBoSungCompleted {
-            add { ul += value; }
-            remove { ul -= value; }
+            add { getFileTVanBoSungCompletedHandler += value; }
+            remove { getFileTVanBoSungCompletedHandler -= value; }
         }
         
         public event SaveGiaHanTheCompletedEventHandler SaveGiaHanTheCompleted {
-            add { um += value; }
-            remove { um -= value; }
+            add { SaveGiaHanTheCompletedHandler += value; }
+            remove { SaveGiaHanTheCompletedHandler -= value; }
         }
         
         public event NhanKqthongbaoCompletedEventHandler NhanKqthongbaoCompleted {
-            add { un += value; }
-            remove { un -= value; }
+            add { NhanKqthongbaoCompletedHandler += value; }
+            remove { NhanKqthongbaoCompletedHandler -= value; }
         }
         
         public event DeleteThongBaoC12C71CompletedEventHandler DeleteThongBaoC12C71Completed {
-            add { uo += value; }
-            remove { uo -= value; }
+            add { DeleteThongBaoC12C71CompletedHandler += value; }
+            remove { DeleteThongBaoC12C71CompletedHandler -= value; }
         }
         
         public event getKKQMByMaCoQuanCompletedEventHandler getKKQMByMaCoQuanCompleted {
-            add { up += value; }
-            remove { up -= value; }
+            add { getKKQMByMaCoQuanCompletedHandler += value; }
+            remove { getKKQMByMaCoQuanCompletedHandler -= value; }
         }
     }
 }

@@ -18,21 +18,21 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
             add {
                 // The field is read once here to give the first expected value. The loop ends only
                 // when the exchange found exactly that reference still in place.
-                getObjThongBaoBh2dvByFilterCompletedEventHandler current = wq, previous;
+                getObjThongBaoBh2dvByFilterCompletedEventHandler current = getObjThongBaoBh2dvByFilterCompletedHandler, previous;
                 // Lock-free add. Delegate.Combine builds a new invocation list, and
                 // CompareExchange stores it only if the field still holds the list it was built
                 // from. If another thread changed the field in the meantime, CompareExchange
                 // returns that newer list and the loop rebuilds on it, so a subscription made at
                 // the same moment on another thread is never overwritten. Adding null leaves the
                 // list as it was.
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wq, (getObjThongBaoBh2dvByFilterCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getObjThongBaoBh2dvByFilterCompletedHandler, (getObjThongBaoBh2dvByFilterCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                getObjThongBaoBh2dvByFilterCompletedEventHandler current = wq, previous;
+                getObjThongBaoBh2dvByFilterCompletedEventHandler current = getObjThongBaoBh2dvByFilterCompletedHandler, previous;
                 // Removal uses the same retry rule. Delegate.Remove drops only the last matching
                 // occurrence of value. Removing a handler that was never added returns the list
                 // unchanged. Removing the only handler leaves the field null.
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wq, (getObjThongBaoBh2dvByFilterCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getObjThongBaoBh2dvByFilterCompletedHandler, (getObjThongBaoBh2dvByFilterCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
@@ -42,232 +42,232 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// </summary>
         public event DeleteFileCTDongBHXHCompletedEventHandler DeleteFileCTDongBHXHCompleted {
             add {
-                DeleteFileCTDongBHXHCompletedEventHandler current = wr, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wr, (DeleteFileCTDongBHXHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                DeleteFileCTDongBHXHCompletedEventHandler current = DeleteFileCTDongBHXHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref DeleteFileCTDongBHXHCompletedHandler, (DeleteFileCTDongBHXHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                DeleteFileCTDongBHXHCompletedEventHandler current = wr, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wr, (DeleteFileCTDongBHXHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                DeleteFileCTDongBHXHCompletedEventHandler current = DeleteFileCTDongBHXHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref DeleteFileCTDongBHXHCompletedHandler, (DeleteFileCTDongBHXHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event SaveSoBHXHCompletedEventHandler SaveSoBHXHCompleted {
             add {
-                SaveSoBHXHCompletedEventHandler current = ws, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref ws, (SaveSoBHXHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                SaveSoBHXHCompletedEventHandler current = SaveSoBHXHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref SaveSoBHXHCompletedHandler, (SaveSoBHXHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                SaveSoBHXHCompletedEventHandler current = ws, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref ws, (SaveSoBHXHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                SaveSoBHXHCompletedEventHandler current = SaveSoBHXHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref SaveSoBHXHCompletedHandler, (SaveSoBHXHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event GetListSoBHXHCompletedEventHandler GetListSoBHXHCompleted {
             add {
-                GetListSoBHXHCompletedEventHandler current = wt, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wt, (GetListSoBHXHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                GetListSoBHXHCompletedEventHandler current = GetListSoBHXHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref GetListSoBHXHCompletedHandler, (GetListSoBHXHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                GetListSoBHXHCompletedEventHandler current = wt, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wt, (GetListSoBHXHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                GetListSoBHXHCompletedEventHandler current = GetListSoBHXHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref GetListSoBHXHCompletedHandler, (GetListSoBHXHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event SaveThongBaoC12C71CompletedEventHandler SaveThongBaoC12C71Completed {
             add {
-                SaveThongBaoC12C71CompletedEventHandler current = wu, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wu, (SaveThongBaoC12C71CompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                SaveThongBaoC12C71CompletedEventHandler current = SaveThongBaoC12C71CompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref SaveThongBaoC12C71CompletedHandler, (SaveThongBaoC12C71CompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                SaveThongBaoC12C71CompletedEventHandler current = wu, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wu, (SaveThongBaoC12C71CompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                SaveThongBaoC12C71CompletedEventHandler current = SaveThongBaoC12C71CompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref SaveThongBaoC12C71CompletedHandler, (SaveThongBaoC12C71CompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event getInforThongbaoC1271CompletedEventHandler getInforThongbaoC1271Completed {
             add {
-                getInforThongbaoC1271CompletedEventHandler current = wv, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wv, (getInforThongbaoC1271CompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getInforThongbaoC1271CompletedEventHandler current = getInforThongbaoC1271CompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getInforThongbaoC1271CompletedHandler, (getInforThongbaoC1271CompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                getInforThongbaoC1271CompletedEventHandler current = wv, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wv, (getInforThongbaoC1271CompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getInforThongbaoC1271CompletedEventHandler current = getInforThongbaoC1271CompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getInforThongbaoC1271CompletedHandler, (getInforThongbaoC1271CompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event getFileTapTinHoSoCompletedEventHandler getFileTapTinHoSoCompleted {
             add {
-                getFileTapTinHoSoCompletedEventHandler current = ww, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref ww, (getFileTapTinHoSoCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getFileTapTinHoSoCompletedEventHandler current = getFileTapTinHoSoCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getFileTapTinHoSoCompletedHandler, (getFileTapTinHoSoCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                getFileTapTinHoSoCompletedEventHandler current = ww, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref ww, (getFileTapTinHoSoCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getFileTapTinHoSoCompletedEventHandler current = getFileTapTinHoSoCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getFileTapTinHoSoCompletedHandler, (getFileTapTinHoSoCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event huyHoSoCompletedEventHandler huyHoSoCompleted {
             add {
-                huyHoSoCompletedEventHandler current = wx, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wx, (huyHoSoCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                huyHoSoCompletedEventHandler current = huyHoSoCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref huyHoSoCompletedHandler, (huyHoSoCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                huyHoSoCompletedEventHandler current = wx, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wx, (huyHoSoCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                huyHoSoCompletedEventHandler current = huyHoSoCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref huyHoSoCompletedHandler, (huyHoSoCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event getFileHoSo101CompletedEventHandler getFileHoSo101Completed {
             add {
-                getFileHoSo101CompletedEventHandler current = wy, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wy, (getFileHoSo101CompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getFileHoSo101CompletedEventHandler current = getFileHoSo101CompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getFileHoSo101CompletedHandler, (getFileHoSo101CompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                getFileHoSo101CompletedEventHandler current = wy, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wy, (getFileHoSo101CompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getFileHoSo101CompletedEventHandler current = getFileHoSo101CompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getFileHoSo101CompletedHandler, (getFileHoSo101CompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event downloadFileHSSV_HNoiCompletedEventHandler downloadFileHSSV_HNoiCompleted {
             add {
-                downloadFileHSSV_HNoiCompletedEventHandler current = wz, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wz, (downloadFileHSSV_HNoiCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                downloadFileHSSV_HNoiCompletedEventHandler current = downloadFileHSSV_HNoiCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref downloadFileHSSV_HNoiCompletedHandler, (downloadFileHSSV_HNoiCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                downloadFileHSSV_HNoiCompletedEventHandler current = wz, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref wz, (downloadFileHSSV_HNoiCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                downloadFileHSSV_HNoiCompletedEventHandler current = downloadFileHSSV_HNoiCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref downloadFileHSSV_HNoiCompletedHandler, (downloadFileHSSV_HNoiCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event findInfoDangKyNhanThongBaoCompletedEventHandler findInfoDangKyNhanThongBaoCompleted {
             add {
-                findInfoDangKyNhanThongBaoCompletedEventHandler current = xa, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xa, (findInfoDangKyNhanThongBaoCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                findInfoDangKyNhanThongBaoCompletedEventHandler current = findInfoDangKyNhanThongBaoCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref findInfoDangKyNhanThongBaoCompletedHandler, (findInfoDangKyNhanThongBaoCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                findInfoDangKyNhanThongBaoCompletedEventHandler current = xa, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xa, (findInfoDangKyNhanThongBaoCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                findInfoDangKyNhanThongBaoCompletedEventHandler current = findInfoDangKyNhanThongBaoCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref findInfoDangKyNhanThongBaoCompletedHandler, (findInfoDangKyNhanThongBaoCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event nopHSoBHCompletedEventHandler nopHSoBHCompleted {
             add {
-                nopHSoBHCompletedEventHandler current = xb, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xb, (nopHSoBHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                nopHSoBHCompletedEventHandler current = nopHSoBHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref nopHSoBHCompletedHandler, (nopHSoBHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                nopHSoBHCompletedEventHandler current = xb, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xb, (nopHSoBHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                nopHSoBHCompletedEventHandler current = nopHSoBHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref nopHSoBHCompletedHandler, (nopHSoBHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event uploadFile101CompletedEventHandler uploadFile101Completed {
             add {
-                uploadFile101CompletedEventHandler current = xc, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xc, (uploadFile101CompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                uploadFile101CompletedEventHandler current = uploadFile101CompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref uploadFile101CompletedHandler, (uploadFile101CompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                uploadFile101CompletedEventHandler current = xc, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xc, (uploadFile101CompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                uploadFile101CompletedEventHandler current = uploadFile101CompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref uploadFile101CompletedHandler, (uploadFile101CompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event DangKyiBHXH_NEWCompletedEventHandler DangKyiBHXH_NEWCompleted {
             add {
-                DangKyiBHXH_NEWCompletedEventHandler current = xd, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xd, (DangKyiBHXH_NEWCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                DangKyiBHXH_NEWCompletedEventHandler current = DangKyiBHXH_NEWCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref DangKyiBHXH_NEWCompletedHandler, (DangKyiBHXH_NEWCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                DangKyiBHXH_NEWCompletedEventHandler current = xd, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xd, (DangKyiBHXH_NEWCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                DangKyiBHXH_NEWCompletedEventHandler current = DangKyiBHXH_NEWCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref DangKyiBHXH_NEWCompletedHandler, (DangKyiBHXH_NEWCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event GetThongTinHosoByMCQSHSCompletedEventHandler GetThongTinHosoByMCQSHSCompleted {
             add {
-                GetThongTinHosoByMCQSHSCompletedEventHandler current = xe, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xe, (GetThongTinHosoByMCQSHSCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                GetThongTinHosoByMCQSHSCompletedEventHandler current = GetThongTinHosoByMCQSHSCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref GetThongTinHosoByMCQSHSCompletedHandler, (GetThongTinHosoByMCQSHSCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                GetThongTinHosoByMCQSHSCompletedEventHandler current = xe, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xe, (GetThongTinHosoByMCQSHSCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                GetThongTinHosoByMCQSHSCompletedEventHandler current = GetThongTinHosoByMCQSHSCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref GetThongTinHosoByMCQSHSCompletedHandler, (GetThongTinHosoByMCQSHSCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event getDanhSachCTDongBHXHCompletedEventHandler getDanhSachCTDongBHXHCompleted {
             add {
-                getDanhSachCTDongBHXHCompletedEventHandler current = xf, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xf, (getDanhSachCTDongBHXHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getDanhSachCTDongBHXHCompletedEventHandler current = getDanhSachCTDongBHXHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getDanhSachCTDongBHXHCompletedHandler, (getDanhSachCTDongBHXHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                getDanhSachCTDongBHXHCompletedEventHandler current = xf, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xf, (getDanhSachCTDongBHXHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getDanhSachCTDongBHXHCompletedEventHandler current = getDanhSachCTDongBHXHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getDanhSachCTDongBHXHCompletedHandler, (getDanhSachCTDongBHXHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event UpdateDangKyiBHXHCompletedEventHandler UpdateDangKyiBHXHCompleted {
             add {
-                UpdateDangKyiBHXHCompletedEventHandler current = xg, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xg, (UpdateDangKyiBHXHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                UpdateDangKyiBHXHCompletedEventHandler current = UpdateDangKyiBHXHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref UpdateDangKyiBHXHCompletedHandler, (UpdateDangKyiBHXHCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                UpdateDangKyiBHXHCompletedEventHandler current = xg, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xg, (UpdateDangKyiBHXHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                UpdateDangKyiBHXHCompletedEventHandler current = UpdateDangKyiBHXHCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref UpdateDangKyiBHXHCompletedHandler, (UpdateDangKyiBHXHCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event getListToKhaiTheoIdCompletedEventHandler getListToKhaiTheoIdCompleted {
             add {
-                getListToKhaiTheoIdCompletedEventHandler current = xh, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xh, (getListToKhaiTheoIdCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getListToKhaiTheoIdCompletedEventHandler current = getListToKhaiTheoIdCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getListToKhaiTheoIdCompletedHandler, (getListToKhaiTheoIdCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                getListToKhaiTheoIdCompletedEventHandler current = xh, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xh, (getListToKhaiTheoIdCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getListToKhaiTheoIdCompletedEventHandler current = getListToKhaiTheoIdCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getListToKhaiTheoIdCompletedHandler, (getListToKhaiTheoIdCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event DangKyiBHXHHNoiCompletedEventHandler DangKyiBHXHHNoiCompleted {
             add {
-                DangKyiBHXHHNoiCompletedEventHandler current = xi, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xi, (DangKyiBHXHHNoiCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                DangKyiBHXHHNoiCompletedEventHandler current = DangKyiBHXHHNoiCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref DangKyiBHXHHNoiCompletedHandler, (DangKyiBHXHHNoiCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                DangKyiBHXHHNoiCompletedEventHandler current = xi, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xi, (DangKyiBHXHHNoiCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                DangKyiBHXHHNoiCompletedEventHandler current = DangKyiBHXHHNoiCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref DangKyiBHXHHNoiCompletedHandler, (DangKyiBHXHHNoiCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event SaveGiaHanThe202CompletedEventHandler SaveGiaHanThe202Completed {
             add {
-                SaveGiaHanThe202CompletedEventHandler current = xj, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xj, (SaveGiaHanThe202CompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                SaveGiaHanThe202CompletedEventHandler current = SaveGiaHanThe202CompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref SaveGiaHanThe202CompletedHandler, (SaveGiaHanThe202CompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                SaveGiaHanThe202CompletedEventHandler current = xj, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xj, (SaveGiaHanThe202CompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                SaveGiaHanThe202CompletedEventHandler current = SaveGiaHanThe202CompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref SaveGiaHanThe202CompletedHandler, (SaveGiaHanThe202CompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event getInfoGiaHanTheCompletedEventHandler getInfoGiaHanTheCompleted {
             add {
-                getInfoGiaHanTheCompletedEventHandler current = xk, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xk, (getInfoGiaHanTheCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getInfoGiaHanTheCompletedEventHandler current = getInfoGiaHanTheCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getInfoGiaHanTheCompletedHandler, (getInfoGiaHanTheCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                getInfoGiaHanTheCompletedEventHandler current = xk, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xk, (getInfoGiaHanTheCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                getInfoGiaHanTheCompletedEventHandler current = getInfoGiaHanTheCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref getInfoGiaHanTheCompletedHandler, (getInfoGiaHanTheCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 
         public event DeleteCongVanCompletedEventHandler DeleteCongVanCompleted {
             add {
-                DeleteCongVanCompletedEventHandler current = xl, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xl, (DeleteCongVanCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                DeleteCongVanCompletedEventHandler current = DeleteCongVanCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref DeleteCongVanCompletedHandler, (DeleteCongVanCompletedEventHandler)Delegate.Combine(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
             remove {
-                DeleteCongVanCompletedEventHandler current = xl, previous;
-                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref xl, (DeleteCongVanCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
+                DeleteCongVanCompletedEventHandler current = DeleteCongVanCompletedHandler, previous;
+                do { previous = current; current = System.Threading.Interlocked.CompareExchange(ref DeleteCongVanCompletedHandler, (DeleteCongVanCompletedEventHandler)Delegate.Remove(previous, value), previous); } while (!ReferenceEquals(current, previous));
             }
         }
 

@@ -342,12 +342,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// If sp is null the outcome is dropped.
+        /// If DeleteGiaHanThe202CompletedHandler is null the outcome is dropped.
         /// </summary>
         private void OnDeleteGiaHanThe202OperationCompleted(object arg) {
-            if ((this.sp != null)) {
+            if ((this.DeleteGiaHanThe202CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sp(this, new DeleteGiaHanThe202CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteGiaHanThe202CompletedHandler(this, new DeleteGiaHanThe202CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -398,12 +398,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// If sq is null the outcome is dropped.
+        /// If getDanhSachCongVanBHXHCompletedHandler is null the outcome is dropped.
         /// </summary>
         private void OngetDanhSachCongVanBHXHOperationCompleted(object arg) {
-            if ((this.sq != null)) {
+            if ((this.getDanhSachCongVanBHXHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sq(this, new getDanhSachCongVanBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachCongVanBHXHCompletedHandler(this, new getDanhSachCongVanBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -449,12 +449,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// If sr is null the outcome is dropped.
+        /// If c12getitemBHHNoiCompletedHandler is null the outcome is dropped.
         /// </summary>
         private void Onc12getitemBHHNoiOperationCompleted(object arg) {
-            if ((this.sr != null)) {
+            if ((this.c12getitemBHHNoiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sr(this, new c12getitemBHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.c12getitemBHHNoiCompletedHandler(this, new c12getitemBHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -496,13 +496,13 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// If ss is null the outcome is dropped, and no other sign shows whether the filing went
+        /// If nopHSoBHHNoiCompletedHandler is null the outcome is dropped, and no other sign shows whether the filing went
         /// through.
         /// </summary>
         private void OnnopHSoBHHNoiOperationCompleted(object arg) {
-            if ((this.ss != null)) {
+            if ((this.nopHSoBHHNoiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ss(this, new nopHSoBHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nopHSoBHHNoiCompletedHandler(this, new nopHSoBHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -547,12 +547,12 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         /// <summary>
-        /// If st is null the outcome is dropped, including any downloaded file.
+        /// If getFileTVanCompletedHandler is null the outcome is dropped, including any downloaded file.
         /// </summary>
         private void OngetFileTVanOperationCompleted(object arg) {
-            if ((this.st != null)) {
+            if ((this.getFileTVanCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.st(this, new getFileTVanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileTVanCompletedHandler(this, new getFileTVanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -40,9 +40,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OnKTDangkyNtbOperationCompleted(object arg) {
-        if ((this.su != null)) {
+        if ((this.KTDangkyNtbCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.su(this, new KTDangkyNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.KTDangkyNtbCompletedHandler(this, new KTDangkyNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -78,9 +78,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OngetSohosoByMDVOperationCompleted(object arg) {
-        if ((this.sv != null)) {
+        if ((this.getSohosoByMDVCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.sv(this, new getSohosoByMDVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getSohosoByMDVCompletedHandler(this, new getSohosoByMDVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -112,9 +112,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OncheckSignBHXHOperationCompleted(object arg) {
-        if ((this.sw != null)) {
+        if ((this.checkSignBHXHCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.sw(this, new checkSignBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.checkSignBHXHCompletedHandler(this, new checkSignBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -152,9 +152,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OngetFileD02aOperationCompleted(object arg) {
-        if ((this.sx != null)) {
+        if ((this.getFileD02aCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.sx(this, new getFileD02aCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getFileD02aCompletedHandler(this, new getFileD02aCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -190,9 +190,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OnnopHSoBHTempOperationCompleted(object arg) {
-        if ((this.sy != null)) {
+        if ((this.nopHSoBHTempCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.sy(this, new nopHSoBHTempCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.nopHSoBHTempCompletedHandler(this, new nopHSoBHTempCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -230,9 +230,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OnThaydoiMKNtbOperationCompleted(object arg) {
-        if ((this.sz != null)) {
+        if ((this.ThaydoiMKNtbCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.sz(this, new ThaydoiMKNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ThaydoiMKNtbCompletedHandler(this, new ThaydoiMKNtbCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -266,9 +266,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OndangKyHoSoBHXHOperationCompleted(object arg) {
-        if ((this.ta != null)) {
+        if ((this.dangKyHoSoBHXHCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ta(this, new dangKyHoSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.dangKyHoSoBHXHCompletedHandler(this, new dangKyHoSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -306,9 +306,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OnKiemTraHSNopTrongNgayOperationCompleted(object arg) {
-        if ((this.tb != null)) {
+        if ((this.KiemTraHSNopTrongNgayCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.tb(this, new KiemTraHSNopTrongNgayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.KiemTraHSNopTrongNgayCompletedHandler(this, new KiemTraHSNopTrongNgayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -340,9 +340,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OnupdateAccountOperationCompleted(object arg) {
-        if ((this.tc != null)) {
+        if ((this.updateAccountCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.tc(this, new updateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateAccountCompletedHandler(this, new updateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -374,9 +374,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OngetReportIvanRecordNetOperationCompleted(object arg) {
-        if ((this.td != null)) {
+        if ((this.getReportIvanRecordNetCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.td(this, new getReportIvanRecordNetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getReportIvanRecordNetCompletedHandler(this, new getReportIvanRecordNetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -408,9 +408,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OngetAllSobhxhByCmndOperationCompleted(object arg) {
-        if ((this.te != null)) {
+        if ((this.getAllSobhxhByCmndCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.te(this, new getAllSobhxhByCmndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getAllSobhxhByCmndCompletedHandler(this, new getAllSobhxhByCmndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -444,9 +444,9 @@ public partial class BaoHiemXaHoiVanWS : Microsoft.Web.Services3.WebServicesClie
     }
     
     private void OngetDSFileChiTietDongBHXHOperationCompleted(object arg) {
-        if ((this.tf != null)) {
+        if ((this.getDSFileChiTietDongBHXHCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.tf(this, new getDSFileChiTietDongBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getDSFileChiTietDongBHXHCompletedHandler(this, new getDSFileChiTietDongBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -43,14 +43,14 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// are dropped without notice.
         /// </summary>
         private void OnDangKyLanDauiBHXHHNoiOperationCompleted(object arg) {
-            if ((this.tg != null)) {
+            if ((this.DangKyLanDauiBHXHHNoiCompletedHandler != null)) {
                 // This cast holds because InvokeAsync always completes with an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // UserState is the object the caller passed in. It lets one handler tell apart
                 // several calls that are in flight at the same time. When the request failed,
                 // Error is set and the results are not usable.
-                this.tg(this, new DangKyLanDauiBHXHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DangKyLanDauiBHXHHNoiCompletedHandler(this, new DangKyLanDauiBHXHHNoiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -94,9 +94,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// If no handler is subscribed, the int result and any error from the update are discarded.
         /// </summary>
         private void OnUpdateThongTinCongTyOperationCompleted(object arg) {
-            if ((this.th != null)) {
+            if ((this.UpdateThongTinCongTyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.th(this, new UpdateThongTinCongTyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateThongTinCongTyCompletedHandler(this, new UpdateThongTinCongTyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDeleteThongBaobh2dvOperationCompleted(object arg) {
-            if ((this.ti != null)) {
+            if ((this.DeleteThongBaobh2dvCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ti(this, new DeleteThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteThongBaobh2dvCompletedHandler(this, new DeleteThongBaobh2dvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// with any error.
         /// </summary>
         private void OnSendEmailOperationCompleted(object arg) {
-            if ((this.tj != null)) {
+            if ((this.SendEmailCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tj(this, new SendEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendEmailCompletedHandler(this, new SendEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OngetAllSobhxhByChuoiCmndOperationCompleted(object arg) {
-            if ((this.tk != null)) {
+            if ((this.getAllSobhxhByChuoiCmndCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tk(this, new getAllSobhxhByChuoiCmndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllSobhxhByChuoiCmndCompletedHandler(this, new getAllSobhxhByChuoiCmndCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnReportsSendedOperationCompleted(object arg) {
-            if ((this.tl != null)) {
+            if ((this.ReportsSendedCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tl(this, new ReportsSendedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReportsSendedCompletedHandler(this, new ReportsSendedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDeleteGiaHanThe202_OperationCompleted(object arg) {
-            if ((this.tm != null)) {
+            if ((this.DeleteGiaHanThe202_CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tm(this, new DeleteGiaHanThe202_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteGiaHanThe202_CompletedHandler(this, new DeleteGiaHanThe202_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,9 +357,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         /// If no handler is subscribed, the insert result is discarded along with any error.
         /// </summary>
         private void OninsertThongtinhosoOperationCompleted(object arg) {
-            if ((this.tn != null)) {
+            if ((this.insertThongtinhosoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tn(this, new insertThongtinhosoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insertThongtinhosoCompletedHandler(this, new insertThongtinhosoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnuploadFileCongVanNEWOperationCompleted(object arg) {
-            if ((this.to != null)) {
+            if ((this.uploadFileCongVanNEWCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.to(this, new uploadFileCongVanNEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uploadFileCongVanNEWCompletedHandler(this, new uploadFileCongVanNEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnDeleteSoBHXHOperationCompleted(object arg) {
-            if ((this.tp != null)) {
+            if ((this.DeleteSoBHXHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tp(this, new DeleteSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteSoBHXHCompletedHandler(this, new DeleteSoBHXHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnGetThongTinHosoOperationCompleted(object arg) {
-            if ((this.tq != null)) {
+            if ((this.GetThongTinHosoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tq(this, new GetThongTinHosoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetThongTinHosoCompletedHandler(this, new GetThongTinHosoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OnUpdateNoiDungTinhTrangThongBaoByIdOperationCompleted(object arg) {
-            if ((this.tr != null)) {
+            if ((this.UpdateNoiDungTinhTrangThongBaoByIdCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tr(this, new UpdateNoiDungTinhTrangThongBaoByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateNoiDungTinhTrangThongBaoByIdCompletedHandler(this, new UpdateNoiDungTinhTrangThongBaoByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,9 +552,9 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
         }
         
         private void OntestUploadFileZipOperationCompleted(object arg) {
-            if ((this.ts != null)) {
+            if ((this.testUploadFileZipCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ts(this, new testUploadFileZipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testUploadFileZipCompletedHandler(this, new testUploadFileZipCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -3,155 +3,155 @@ namespace ZalvaLia.DORMERIX.BHXHWS {
     
     public partial class BaoHiemXaHoiVanWS {
         
-        private DeleteGiaHanThe202CompletedEventHandler sp;
+        private DeleteGiaHanThe202CompletedEventHandler DeleteGiaHanThe202CompletedHandler;
         
-        private getDanhSachCongVanBHXHCompletedEventHandler sq;
+        private getDanhSachCongVanBHXHCompletedEventHandler getDanhSachCongVanBHXHCompletedHandler;
         
-        private c12getitemBHHNoiCompletedEventHandler sr;
+        private c12getitemBHHNoiCompletedEventHandler c12getitemBHHNoiCompletedHandler;
         
-        private nopHSoBHHNoiCompletedEventHandler ss;
+        private nopHSoBHHNoiCompletedEventHandler nopHSoBHHNoiCompletedHandler;
         
-        private getFileTVanCompletedEventHandler st;
+        private getFileTVanCompletedEventHandler getFileTVanCompletedHandler;
         
-        private KTDangkyNtbCompletedEventHandler su;
+        private KTDangkyNtbCompletedEventHandler KTDangkyNtbCompletedHandler;
         
-        private getSohosoByMDVCompletedEventHandler sv;
+        private getSohosoByMDVCompletedEventHandler getSohosoByMDVCompletedHandler;
         
-        private checkSignBHXHCompletedEventHandler sw;
+        private checkSignBHXHCompletedEventHandler checkSignBHXHCompletedHandler;
         
-        private getFileD02aCompletedEventHandler sx;
+        private getFileD02aCompletedEventHandler getFileD02aCompletedHandler;
         
-        private nopHSoBHTempCompletedEventHandler sy;
+        private nopHSoBHTempCompletedEventHandler nopHSoBHTempCompletedHandler;
         
-        private ThaydoiMKNtbCompletedEventHandler sz;
+        private ThaydoiMKNtbCompletedEventHandler ThaydoiMKNtbCompletedHandler;
         
-        private dangKyHoSoBHXHCompletedEventHandler ta;
+        private dangKyHoSoBHXHCompletedEventHandler dangKyHoSoBHXHCompletedHandler;
         
-        private KiemTraHSNopTrongNgayCompletedEventHandler tb;
+        private KiemTraHSNopTrongNgayCompletedEventHandler KiemTraHSNopTrongNgayCompletedHandler;
         
-        private updateAccountCompletedEventHandler tc;
+        private updateAccountCompletedEventHandler updateAccountCompletedHandler;
         
-        private getReportIvanRecordNetCompletedEventHandler td;
+        private getReportIvanRecordNetCompletedEventHandler getReportIvanRecordNetCompletedHandler;
         
-        private getAllSobhxhByCmndCompletedEventHandler te;
+        private getAllSobhxhByCmndCompletedEventHandler getAllSobhxhByCmndCompletedHandler;
         
-        private getDSFileChiTietDongBHXHCompletedEventHandler tf;
+        private getDSFileChiTietDongBHXHCompletedEventHandler getDSFileChiTietDongBHXHCompletedHandler;
         
-        private DangKyLanDauiBHXHHNoiCompletedEventHandler tg;
+        private DangKyLanDauiBHXHHNoiCompletedEventHandler DangKyLanDauiBHXHHNoiCompletedHandler;
         
-        private UpdateThongTinCongTyCompletedEventHandler th;
+        private UpdateThongTinCongTyCompletedEventHandler UpdateThongTinCongTyCompletedHandler;
         
-        private DeleteThongBaobh2dvCompletedEventHandler ti;
+        private DeleteThongBaobh2dvCompletedEventHandler DeleteThongBaobh2dvCompletedHandler;
         
-        private SendEmailCompletedEventHandler tj;
+        private SendEmailCompletedEventHandler SendEmailCompletedHandler;
         
-        private getAllSobhxhByChuoiCmndCompletedEventHandler tk;
+        private getAllSobhxhByChuoiCmndCompletedEventHandler getAllSobhxhByChuoiCmndCompletedHandler;
         
-        private ReportsSendedCompletedEventHandler tl;
+        private ReportsSendedCompletedEventHandler ReportsSendedCompletedHandler;
         
-        private DeleteGiaHanThe202_CompletedEventHandler tm;
+        private DeleteGiaHanThe202_CompletedEventHandler DeleteGiaHanThe202_CompletedHandler;
         
-        private insertThongtinhosoCompletedEventHandler tn;
+        private insertThongtinhosoCompletedEventHandler insertThongtinhosoCompletedHandler;
         
-        private uploadFileCongVanNEWCompletedEventHandler to;
+        private uploadFileCongVanNEWCompletedEventHandler uploadFileCongVanNEWCompletedHandler;
         
-        private DeleteSoBHXHCompletedEventHandler tp;
+        private DeleteSoBHXHCompletedEventHandler DeleteSoBHXHCompletedHandler;
         
-        private GetThongTinHosoCompletedEventHandler tq;
+        private GetThongTinHosoCompletedEventHandler GetThongTinHosoCompletedHandler;
         
-        private UpdateNoiDungTinhTrangThongBaoByIdCompletedEventHandler tr;
+        private UpdateNoiDungTinhTrangThongBaoByIdCompletedEventHandler UpdateNoiDungTinhTrangThongBaoByIdCompletedHandler;
         
-        private testUploadFileZipCompletedEventHandler ts;
+        private testUploadFileZipCompletedEventHandler testUploadFileZipCompletedHandler;
         
-        private ThaydoiTTDKNtbCompletedEventHandler tt;
+        private ThaydoiTTDKNtbCompletedEventHandler ThaydoiTTDKNtbCompletedHandler;
         
-        private getFileKetQuaCompletedEventHandler tu;
+        private getFileKetQuaCompletedEventHandler getFileKetQuaCompletedHandler;
         
-        private DeleteD02aByIDCompletedEventHandler tv;
+        private DeleteD02aByIDCompletedEventHandler DeleteD02aByIDCompletedHandler;
         
-        private getOjbSoBHXHCompletedEventHandler tw;
+        private getOjbSoBHXHCompletedEventHandler getOjbSoBHXHCompletedHandler;
         
-        private getDanhSachCongTyByMSTVaMDVCompletedEventHandler tx;
+        private getDanhSachCongTyByMSTVaMDVCompletedEventHandler getDanhSachCongTyByMSTVaMDVCompletedHandler;
         
-        private GetListSoBHXHTheoSoHoSoCompletedEventHandler ty;
+        private GetListSoBHXHTheoSoHoSoCompletedEventHandler GetListSoBHXHTheoSoHoSoCompletedHandler;
         
-        private traCuuHistoryTvanCompletedEventHandler tz;
+        private traCuuHistoryTvanCompletedEventHandler traCuuHistoryTvanCompletedHandler;
         
-        private DangKyiBHXHCompletedEventHandler ua;
+        private DangKyiBHXHCompletedEventHandler DangKyiBHXHCompletedHandler;
         
-        private UpdateDangKyiBHXHHNoiCompletedEventHandler ub;
+        private UpdateDangKyiBHXHHNoiCompletedEventHandler UpdateDangKyiBHXHHNoiCompletedHandler;
         
-        private chkTonTaiHoSoCompletedEventHandler uc;
+        private chkTonTaiHoSoCompletedEventHandler chkTonTaiHoSoCompletedHandler;
         
-        private UpdateThongBaobh2dvCompletedEventHandler ud;
+        private UpdateThongBaobh2dvCompletedEventHandler UpdateThongBaobh2dvCompletedHandler;
         
-        private getMaQuanByMaCoQuanCompletedEventHandler ue;
+        private getMaQuanByMaCoQuanCompletedEventHandler getMaQuanByMaCoQuanCompletedHandler;
         
-        private getInforGiaHanTheCompletedEventHandler uf;
+        private getInforGiaHanTheCompletedEventHandler getInforGiaHanTheCompletedHandler;
         
-        private WriteReportsCompletedEventHandler ug;
+        private WriteReportsCompletedEventHandler WriteReportsCompletedHandler;
         
-        private uploadFileHosoEmailCompletedEventHandler uh;
+        private uploadFileHosoEmailCompletedEventHandler uploadFileHosoEmailCompletedHandler;
         
-        private getThongbaoInfoCompletedEventHandler ui;
+        private getThongbaoInfoCompletedEventHandler getThongbaoInfoCompletedHandler;
         
-        private insertThongBaobh2dvCompletedEventHandler uj;
+        private insertThongBaobh2dvCompletedEventHandler insertThongBaobh2dvCompletedHandler;
         
-        private getDanhSachD02aCompletedEventHandler uk;
+        private getDanhSachD02aCompletedEventHandler getDanhSachD02aCompletedHandler;
         
-        private getFileTVanBoSungCompletedEventHandler ul;
+        private getFileTVanBoSungCompletedEventHandler getFileTVanBoSungCompletedHandler;
         
-        private SaveGiaHanTheCompletedEventHandler um;
+        private SaveGiaHanTheCompletedEventHandler SaveGiaHanTheCompletedHandler;
         
-        private NhanKqthongbaoCompletedEventHandler un;
+        private NhanKqthongbaoCompletedEventHandler NhanKqthongbaoCompletedHandler;
         
-        private DeleteThongBaoC12C71CompletedEventHandler uo;
+        private DeleteThongBaoC12C71CompletedEventHandler DeleteThongBaoC12C71CompletedHandler;
         
-        private getKKQMByMaCoQuanCompletedEventHandler up;
+        private getKKQMByMaCoQuanCompletedEventHandler getKKQMByMaCoQuanCompletedHandler;
         
-        private getObjThongBaoBh2dvByFilterCompletedEventHandler wq;
+        private getObjThongBaoBh2dvByFilterCompletedEventHandler getObjThongBaoBh2dvByFilterCompletedHandler;
         
-        private DeleteFileCTDongBHXHCompletedEventHandler wr;
+        private DeleteFileCTDongBHXHCompletedEventHandler DeleteFileCTDongBHXHCompletedHandler;
         
-        private SaveSoBHXHCompletedEventHandler ws;
+        private SaveSoBHXHCompletedEventHandler SaveSoBHXHCompletedHandler;
         
-        private GetListSoBHXHCompletedEventHandler wt;
+        private GetListSoBHXHCompletedEventHandler GetListSoBHXHCompletedHandler;
         
-        private SaveThongBaoC12C71CompletedEventHandler wu;
+        private SaveThongBaoC12C71CompletedEventHandler SaveThongBaoC12C71CompletedHandler;
         
-        private getInforThongbaoC1271CompletedEventHandler wv;
+        private getInforThongbaoC1271CompletedEventHandler getInforThongbaoC1271CompletedHandler;
         
-        private getFileTapTinHoSoCompletedEventHandler ww;
+        private getFileTapTinHoSoCompletedEventHandler getFileTapTinHoSoCompletedHandler;
         
-        private huyHoSoCompletedEventHandler wx;
+        private huyHoSoCompletedEventHandler huyHoSoCompletedHandler;
         
-        private getFileHoSo101CompletedEventHandler wy;
+        private getFileHoSo101CompletedEventHandler getFileHoSo101CompletedHandler;
         
-        private downloadFileHSSV_HNoiCompletedEventHandler wz;
+        private downloadFileHSSV_HNoiCompletedEventHandler downloadFileHSSV_HNoiCompletedHandler;
         
-        private findInfoDangKyNhanThongBaoCompletedEventHandler xa;
+        private findInfoDangKyNhanThongBaoCompletedEventHandler findInfoDangKyNhanThongBaoCompletedHandler;
         
-        private nopHSoBHCompletedEventHandler xb;
+        private nopHSoBHCompletedEventHandler nopHSoBHCompletedHandler;
         
-        private uploadFile101CompletedEventHandler xc;
+        private uploadFile101CompletedEventHandler uploadFile101CompletedHandler;
         
-        private DangKyiBHXH_NEWCompletedEventHandler xd;
+        private DangKyiBHXH_NEWCompletedEventHandler DangKyiBHXH_NEWCompletedHandler;
         
-        private GetThongTinHosoByMCQSHSCompletedEventHandler xe;
+        private GetThongTinHosoByMCQSHSCompletedEventHandler GetThongTinHosoByMCQSHSCompletedHandler;
         
-        private getDanhSachCTDongBHXHCompletedEventHandler xf;
+        private getDanhSachCTDongBHXHCompletedEventHandler getDanhSachCTDongBHXHCompletedHandler;
         
-        private UpdateDangKyiBHXHCompletedEventHandler xg;
+        private UpdateDangKyiBHXHCompletedEventHandler UpdateDangKyiBHXHCompletedHandler;
         
-        private getListToKhaiTheoIdCompletedEventHandler xh;
+        private getListToKhaiTheoIdCompletedEventHandler getListToKhaiTheoIdCompletedHandler;
         
-        private DangKyiBHXHHNoiCompletedEventHandler xi;
+        private DangKyiBHXHHNoiCompletedEventHandler DangKyiBHXHHNoiCompletedHandler;
         
-        private SaveGiaHanThe202CompletedEventHandler xj;
+        private SaveGiaHanThe202CompletedEventHandler SaveGiaHanThe202CompletedHandler;
         
-        private getInfoGiaHanTheCompletedEventHandler xk;
+        private getInfoGiaHanTheCompletedEventHandler getInfoGiaHanTheCompletedHandler;
         
-        private DeleteCongVanCompletedEventHandler xl;
+        private DeleteCongVanCompletedEventHandler DeleteCongVanCompletedHandler;
         
     }
     
