@@ -20,31 +20,31 @@ namespace ZalvaLia.SEND
         #region "Thuộc Tính"
 
         // Công ty của hồ sơ
-        private DORMERIX.BHXHWS.wCompanyinfo ba;
+        private DORMERIX.BHXHWS.wCompanyinfo _TTCongTy;
 
         public DORMERIX.BHXHWS.wCompanyinfo TTCongTy
         {
-            get { return ba; }
-            set { ba = value; }
+            get { return _TTCongTy; }
+            set { _TTCongTy = value; }
         }
 
         // Đơn vị
-        private ProfileToSend bb;
+        private ProfileToSend _Profile;
 
         // Cấu trúc hồ sơ
         public ProfileToSend Profile
         {
-            get { return bb; }
-            set { bb = value; }
+            get { return _Profile; }
+            set { _Profile = value; }
         }
 
         // Tham số
-        private ParamSeding bc;
+        private ParamSeding _prams;
 
         public ParamSeding prams
         {
-            get { return bc; }
-            set { bc = value; }
+            get { return _prams; }
+            set { _prams = value; }
         }
 
         #endregion

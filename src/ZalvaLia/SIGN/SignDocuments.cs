@@ -493,18 +493,18 @@ namespace ZalvaLia.SIGN
 
         private Result OnSignStructs(List<ProfileSignature> SignList)
         {
-            string fdtakeopreference = "";
+            string signingFolder = "";
             try
             {
                 if (SignList == null || SignList.Count == 0) return new Result() { Error = "không có dữ liệu để ký", StateResult = false, ResType = ResultType.Loikhac, loaichukyso = this.loaichuky, FileName = null, ListObjectSigned = SignList };
                 bool allow = true;
                 int i = 0;
-                fdtakeopreference = Path.Combine(Application.StartupPath, "Signing\\");
+                signingFolder = Path.Combine(Application.StartupPath, "Signing\\");
                 try
                 {
-                    if (!Directory.Exists(fdtakeopreference)) 
+                    if (!Directory.Exists(signingFolder)) 
                     {
-                        Directory.CreateDirectory(fdtakeopreference);
+                        Directory.CreateDirectory(signingFolder);
                     }
                 }
                 catch (Exception exec)
@@ -523,7 +523,7 @@ namespace ZalvaLia.SIGN
                     resi = new Result() { StateResult = true, ResType = ResultType.Thanhcong, loaichukyso = this.loaichuky, FileName = item.PathFile,BaseFile=item,ListObjectSigned=SignList };
                     //move file to tem folder
                     ProfileSignature itemCopy = item.Copy();
-                    itemCopy.PathFile= Path.Combine(fdtakeopreference, Path.GetFileName(item.PathFile));
+                    itemCopy.PathFile= Path.Combine(signingFolder, Path.GetFileName(item.PathFile));
                     File.Copy(item.PathFile, itemCopy.PathFile, true);
                     if (item.KiemTraMST && !string.IsNullOrEmpty(item.MaSoThue))
                     {
@@ -633,13 +633,13 @@ namespace ZalvaLia.SIGN
             }
             finally
             {
-                if (!string.IsNullOrEmpty(fdtakeopreference))
+                if (!string.IsNullOrEmpty(signingFolder))
                 {
                     try
                     {
-                        if (Directory.Exists(fdtakeopreference))
+                        if (Directory.Exists(signingFolder))
                         {
-                            Directory.Delete(fdtakeopreference, true);
+                            Directory.Delete(signingFolder, true);
                         }
                     }
                     catch (Exception exDel)

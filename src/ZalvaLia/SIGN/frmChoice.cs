@@ -481,10 +481,10 @@ namespace ZalvaLia.SIGN
             OnselectCertBySerialnum(_serialnum_to_select);
         }
 
-        private List<X509Certificate2> ed;
+        private List<X509Certificate2> _Signs;
         public List<X509Certificate2> Signs { 
-            get { return ed; } 
-            set { ed = value; }
+            get { return _Signs; } 
+            set { _Signs = value; }
         }
 
         /// <summary>

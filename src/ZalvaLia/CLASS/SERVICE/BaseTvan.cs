@@ -25,15 +25,15 @@ namespace ZalvaLia.CLASS.SERVICE
         /// </summary>
         public string MaSoThue { get { return _MaSoThue; } set { _MaSoThue = value; } }
         // Loại thao tác
-        private string bd;
+        private string _MaDichVu;
 
         /// <summary>
-        /// Backed by field bd; no validation is applied.
+        /// Backed by field _MaDichVu; no validation is applied.
         /// </summary>
         public string MaDichVu
         {
-          get { return bd; }
-          set { bd = value; }
+          get { return _MaDichVu; }
+          set { _MaDichVu = value; }
         }
 
         #endregion
