@@ -184,8 +184,6 @@ namespace ZalvaLia.SIGN
                         string cer = signedXml.Signature.KeyInfo.GetXml().GetElementsByTagName("X509Certificate").Item(0).InnerText;
                         // create new X509 certificate
                         X509Certificate2 x509 = new X509Certificate2(Convert.FromBase64String(cer));
-                        // get serial number this is key where verify signature
-                        string serial = x509.GetSerialNumberString();
                         bool isXmlValid = signedXml.CheckSignature(x509, false);
                         if (x509 !=null)
                         {
@@ -199,7 +197,7 @@ namespace ZalvaLia.SIGN
                             //
                             // Get Sign Date Time (very important)
                             //
-                            XmlNodeList li = (item as XmlElement).GetElementsByTagName("SigningTime");
+                            XmlNodeList li = item.GetElementsByTagName("SigningTime");
                             if (li != null && li.Count > 0 && !string.IsNullOrEmpty(li[0].InnerText))
                             {
                                 var dateFormat = new System.Globalization.DateTimeFormatInfo();
