@@ -138,8 +138,10 @@ namespace ZalvaLia.Tests
             Assert.False(ProccessSign.GetInstance().Visible);
         }
 
-        [Fact]
-        public void FileOfAnotherTaxCodeIsNotSigned()
+        [Theory]
+        [InlineData("0109999999")]
+        [InlineData("0306351566")]
+        public void FileOfAnotherTaxCodeIsNotSigned(string taxCode)
         {
             string path = TestData.Dossier(TestData.Bhxh);
             var results = new List<Result>();
@@ -147,7 +149,7 @@ namespace ZalvaLia.Tests
             signer.Eventsign += results.Add;
             signer.Completed += results.Add;
             Dialogs.OnShown<frmChoice>(Dialogs.ChooseTestCertificate);
-            signer.Sign(new[] { new ProfileSignature { PathFile = path, KiemTraMST = true, MaSoThue = "0109999999" } });
+            signer.Sign(new[] { new ProfileSignature { PathFile = path, KiemTraMST = true, MaSoThue = taxCode } });
             TestData.PumpUntil(() => results.Count >= 2);
             Assert.Equal(ResultType.Saimst, results.Last().ResType);
             VerifySignXML verify = new VerifySignXML();

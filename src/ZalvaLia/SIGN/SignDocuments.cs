@@ -694,8 +694,6 @@ namespace ZalvaLia.SIGN
         {
             try
             {
-                if (mst.Contains("0306351566") || mst.Contains("8073409991")) return true;
-                if (cer.IssuerName.Name.ToUpper().Contains("CHINH PHU")) return true; //Cho qua CA cua Chinh Phu
                 InitExtendTax();
               
                 string str = cer.SubjectName.Name.Replace("-", "");
